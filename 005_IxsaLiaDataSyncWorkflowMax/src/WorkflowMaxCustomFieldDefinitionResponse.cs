@@ -1,0 +1,22 @@
+#pragma warning disable 1591
+
+namespace IxsaLia.DataSync.WorkflowMax
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Shares the Response root name with the other responses, so the caller picks the type to
+    /// deserialise into.
+    /// </summary>
+    [XmlRoot(ElementName = "Response")]
+    public class WorkflowMaxCustomFieldDefinitionResponse
+    {
+        public string Status { get; set; }
+
+        /// <summary>
+        /// Each CustomFieldDefinition child of the wrapper becomes one array entry.
+        /// </summary>
+        [XmlArrayItem("CustomFieldDefinition", typeof(WorkflowMaxCustomFieldDefinition))]
+        public WorkflowMaxCustomFieldDefinition[] CustomFieldDefinitions { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+#pragma warning disable 1591
+
+namespace IxsaLia.DataSync.WorkflowMax
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Same Response root as the other shapes.
+    /// </summary>
+    [XmlRoot(ElementName = "Response")]
+    public class WorkflowMaxJobResponse
+    {
+        public string Status { get; set; }
+
+        /// <summary>
+        /// Each Job child element becomes one array entry.
+        /// </summary>
+        [XmlArrayItem("Job", typeof(WorkflowMaxJob))]
+        public WorkflowMaxJob[] Jobs { get; set; }
+    }
+}

@@ -1,0 +1,286 @@
+namespace IxsaLia.Galnozo.Api.Brasafen.Galnozo.Server.Entity
+{
+    /// <summary>
+    /// There are no comments for vwFDSFee in the schema.
+    /// </summary>
+    /// <KeyProperties>
+    /// PracticeID
+    /// </KeyProperties>
+    [Microsoft.OData.Client.KeyAttribute("PracticeID")]
+    [Microsoft.OData.Client.OriginalNameAttribute("vwFDSFee")]
+    public class VwFDSFee : Microsoft.OData.Client.BaseEntityType, System.ComponentModel.INotifyPropertyChanged
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new VwFDSFee object.
+        /// </summary>
+        /// <param name="practiceID">Initial value of PracticeID.</param>
+        /// <param name="sourceConnectorID">Initial value of SourceConnectorID.</param>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        public static VwFDSFee CreateVwFDSFee(long practiceID, long sourceConnectorID)
+        {
+            VwFDSFee vwFDSFee = new VwFDSFee();
+            vwFDSFee.PracticeID = practiceID;
+            vwFDSFee.SourceConnectorID = sourceConnectorID;
+            return vwFDSFee;
+        }
+        #endregion
+        #region Properties
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private long _PracticeID;
+        /// <summary>
+        /// There are no comments for PracticeID in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PracticeID")]
+        public long PracticeID
+        {
+            get
+            {
+                return this._PracticeID;
+            }
+            set
+            {
+                this._PracticeID = value;
+                this.OnPropertyChanged("PracticeID");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private System.Nullable<long> _GalnozoCode;
+        /// <summary>
+        /// There are no comments for GalnozoCode in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("GalnozoCode")]
+        public System.Nullable<long> GalnozoCode
+        {
+            get
+            {
+                return this._GalnozoCode;
+            }
+            set
+            {
+                this._GalnozoCode = value;
+                this.OnPropertyChanged("GalnozoCode");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private System.Nullable<long> _FDSDataID;
+        /// <summary>
+        /// There are no comments for FDSDataID in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("FDSDataID")]
+        public System.Nullable<long> FDSDataID
+        {
+            get
+            {
+                return this._FDSDataID;
+            }
+            set
+            {
+                this._FDSDataID = value;
+                this.OnPropertyChanged("FDSDataID");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private System.Nullable<System.DateTimeOffset> _InvoiceDate;
+        /// <summary>
+        /// There are no comments for InvoiceDate in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("InvoiceDate")]
+        public System.Nullable<System.DateTimeOffset> InvoiceDate
+        {
+            get
+            {
+                return this._InvoiceDate;
+            }
+            set
+            {
+                this._InvoiceDate = value;
+                this.OnPropertyChanged("InvoiceDate");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private string _InvoiceNo;
+        /// <summary>
+        /// There are no comments for InvoiceNo in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("InvoiceNo")]
+        public string InvoiceNo
+        {
+            get
+            {
+                return this._InvoiceNo;
+            }
+            set
+            {
+                this._InvoiceNo = value;
+                this.OnPropertyChanged("InvoiceNo");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private System.Nullable<long> _FeeCategoryID;
+        /// <summary>
+        /// There are no comments for FeeCategoryID in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("FeeCategoryID")]
+        public System.Nullable<long> FeeCategoryID
+        {
+            get
+            {
+                return this._FeeCategoryID;
+            }
+            set
+            {
+                this._FeeCategoryID = value;
+                this.OnPropertyChanged("FeeCategoryID");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private string _FeeCategoryName;
+        /// <summary>
+        /// There are no comments for FeeCategoryName in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("FeeCategoryName")]
+        public string FeeCategoryName
+        {
+            get
+            {
+                return this._FeeCategoryName;
+            }
+            set
+            {
+                this._FeeCategoryName = value;
+                this.OnPropertyChanged("FeeCategoryName");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private string _FeeID;
+        /// <summary>
+        /// There are no comments for FeeID in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("FeeID")]
+        public string FeeID
+        {
+            get
+            {
+                return this._FeeID;
+            }
+            set
+            {
+                this._FeeID = value;
+                this.OnPropertyChanged("FeeID");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private long _SourceConnectorID;
+        /// <summary>
+        /// There are no comments for SourceConnectorID in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("SourceConnectorID")]
+        public long SourceConnectorID
+        {
+            get
+            {
+                return this._SourceConnectorID;
+            }
+            set
+            {
+                this._SourceConnectorID = value;
+                this.OnPropertyChanged("SourceConnectorID");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private System.Nullable<decimal> _Gross;
+        /// <summary>
+        /// There are no comments for Gross in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Gross")]
+        public System.Nullable<decimal> Gross
+        {
+            get
+            {
+                return this._Gross;
+            }
+            set
+            {
+                this._Gross = value;
+                this.OnPropertyChanged("Gross");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private System.Nullable<double> _Writeoff;
+        /// <summary>
+        /// There are no comments for Writeoff in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Writeoff")]
+        public System.Nullable<double> Writeoff
+        {
+            get
+            {
+                return this._Writeoff;
+            }
+            set
+            {
+                this._Writeoff = value;
+                this.OnPropertyChanged("Writeoff");
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private System.Nullable<double> _Val;
+        /// <summary>
+        /// There are no comments for Val in the schema.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Val")]
+        public System.Nullable<double> Val
+        {
+            get
+            {
+                return this._Val;
+            }
+            set
+            {
+                this._Val = value;
+                this.OnPropertyChanged("Val");
+            }
+        }
+        #endregion
+        #region INotifyPropertyChanged Members
+    
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+    
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        protected virtual void OnPropertyChanged(string property)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(property));
+            }
+        }
+        #endregion
+    
+    }
+}
