@@ -227,14 +227,14 @@ namespace IxsaLia.DataSync.Extensibility.Services
 
         private async Task SendResponseAsync(HttpListenerResponse response, string responseString)
         {
-            // ContentLength64 must be set before the first write to the output stream.
+            // Length, status and content type must be set before the first write to the output
+            // stream, which sends the headers.
             var buffer = Encoding.UTF8.GetBytes(responseString);
             response.ContentLength64 = buffer.Length;
-            var output = response.OutputStream;
-            await output.WriteAsync(buffer, 0, buffer.Length);
-            // Status and content type are assigned after the body has been written.
             response.StatusCode = (int)HttpStatusCode.OK;
             response.ContentType = "text/html";
+            var output = response.OutputStream;
+            await output.WriteAsync(buffer, 0, buffer.Length);
             output.Close();
         }
 
