@@ -31,7 +31,7 @@ namespace IxsaLia.DataSync.Common
 
             var httpClient = new HttpClient();
             // The token endpoint comes from the discovery document, so that is loaded first.
-            var discoveryDocument = await GetDiscoveryDocument(httpClient);
+            var discoveryDocument = await GetDiscoveryDocument(httpClient).ConfigureAwait(false);
 
             var tokenResponse = await httpClient.RequestClientCredentialsTokenAsync(new ClientCredentialsTokenRequest
             {
@@ -39,7 +39,7 @@ namespace IxsaLia.DataSync.Common
                 ClientId = ClientId,
                 ClientSecret = ClientSecret,
                 Scope = Scope
-            });
+            }).ConfigureAwait(false);
 
             if (tokenResponse.IsError)
             {
@@ -53,7 +53,7 @@ namespace IxsaLia.DataSync.Common
 
         private static async Task<DiscoveryDocumentResponse> GetDiscoveryDocument(HttpClient httpClient)
         {
-            var discoveryDocument = await httpClient.GetDiscoveryDocumentAsync(IdentityServer);
+            var discoveryDocument = await httpClient.GetDiscoveryDocumentAsync(IdentityServer).ConfigureAwait(false);
             if (discoveryDocument.IsError)
             {
                 throw new Exception($"Unable to load discovery document from {IdentityServer}. {discoveryDocument.Error}");

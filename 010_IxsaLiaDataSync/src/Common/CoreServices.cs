@@ -29,7 +29,7 @@ namespace IxsaLia.DataSync.Common
         /// Both arrays must be set before use. Union returns a plugin found in both lists only
         /// once.
         /// </summary>
-        public IEnumerable<ISyncServicePlugin> Services => ContactsServices.Union(JobsServices);
+        public IEnumerable<ISyncServicePlugin> Services => ContactsServices.Union<ISyncServicePlugin>(JobsServices);
 
         public ISettingsService SettingsService { get; private set; }
 

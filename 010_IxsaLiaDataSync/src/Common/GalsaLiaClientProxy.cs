@@ -13,7 +13,7 @@ using IxsaLia.DataSync.Extensibility.DataStructures;
 using IxsaLia.DataSync.Extensibility.Helpers;
 using IxsaLia.DataSync.Extensibility.Models;
 using IxsaLia.DataSync.ViewModel;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Serilog;
@@ -138,6 +138,71 @@ namespace IxsaLia.DataSync.Common
 
             return JsonConvert.DeserializeObject<FieldCollection>(httpResponse) ??
                    throw new InvalidOperationException("[NullGuard] Return value of method 'IxsaLia.DataSync.Extensibility.DataStructures.FieldCollection IxsaLia.DataSync.Common.GalsaLiaClientProxy::GetContactFields()' is null.");
+        }
+
+        // The paths of the job, lookup and member calls below are inferred from their siblings'
+        // pattern (Sync/<Name>).
+        public static RefreshResults JobRefresh(int serviceId, JObject jobsJson)
+        {
+            if (jobsJson == null)
+            {
+                throw new ArgumentNullException(nameof(jobsJson), "[NullGuard] jobsJson is null.");
+            }
+
+            jobsJson["Id"] = serviceId;
+
+            var httpResponse = ExecuteRestMethod("Sync/JobRefresh", HttpMethod.Post, jobsJson.ToString());
+
+            return JsonConvert.DeserializeObject<RefreshResults>(httpResponse) ??
+                   throw new InvalidOperationException("[NullGuard] Return value of method 'IxsaLia.DataSync.Extensibility.DataStructures.RefreshResults IxsaLia.DataSync.Common.GalsaLiaClientProxy::JobRefresh(System.Int32,Newtonsoft.Json.Linq.JObject)' is null.");
+        }
+
+        public static FieldCollection GetJobFields()
+        {
+            var httpResponse = ExecuteRestMethod("Sync/JobFields", HttpMethod.Get);
+
+            return JsonConvert.DeserializeObject<FieldCollection>(httpResponse) ??
+                   throw new InvalidOperationException("[NullGuard] Return value of method 'IxsaLia.DataSync.Extensibility.DataStructures.FieldCollection IxsaLia.DataSync.Common.GalsaLiaClientProxy::GetJobFields()' is null.");
+        }
+
+        public static IEnumerable<GalsaLiaClient> GetClients()
+        {
+            var httpResponse = ExecuteRestMethod("Sync/Clients", HttpMethod.Get);
+
+            return JsonConvert.DeserializeObject<List<GalsaLiaClient>>(httpResponse) ??
+                   throw new InvalidOperationException("[NullGuard] Return value of method 'GetClients()' is null.");
+        }
+
+        public static IEnumerable<GalsaLiaJobStatus> GetJobStatuses()
+        {
+            var httpResponse = ExecuteRestMethod("Sync/JobStatuses", HttpMethod.Get);
+
+            return JsonConvert.DeserializeObject<List<GalsaLiaJobStatus>>(httpResponse) ??
+                   throw new InvalidOperationException("[NullGuard] Return value of method 'GetJobStatuses()' is null.");
+        }
+
+        public static IEnumerable<GalsaLiaJobType> GetJobTypes()
+        {
+            var httpResponse = ExecuteRestMethod("Sync/JobTypes", HttpMethod.Get);
+
+            return JsonConvert.DeserializeObject<List<GalsaLiaJobType>>(httpResponse) ??
+                   throw new InvalidOperationException("[NullGuard] Return value of method 'GetJobTypes()' is null.");
+        }
+
+        public static IEnumerable<GalsaLiaMemberHubDto> GetMembers(bool suppressError = false)
+        {
+            var httpResponse = ExecuteRestMethod("Sync/Members", HttpMethod.Get, suppressError: suppressError);
+
+            return JsonConvert.DeserializeObject<List<GalsaLiaMemberHubDto>>(httpResponse) ??
+                   throw new InvalidOperationException("[NullGuard] Return value of method 'GetMembers(System.Boolean)' is null.");
+        }
+
+        public static IEnumerable<GalsaLiaMemberHNOPDto> GetMembersHNOP(bool suppressError = false)
+        {
+            var httpResponse = ExecuteRestMethod("Sync/Members", HttpMethod.Get, suppressError: suppressError);
+
+            return JsonConvert.DeserializeObject<List<GalsaLiaMemberHNOPDto>>(httpResponse) ??
+                   throw new InvalidOperationException("[NullGuard] Return value of method 'GetMembersHNOP(System.Boolean)' is null.");
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using IxsaLia.Core.Entities;
 using Microsoft.Win32;
 using Serilog;
 

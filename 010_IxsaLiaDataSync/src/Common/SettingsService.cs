@@ -3,7 +3,6 @@ using IxsaLia.DataSync.Common;
 using IxsaLia.DataSync.Extensibility;
 using IxsaLia.DataSync.Extensibility.DataStructures;
 using IxsaLia.DataSync.Extensibility.Models;
-using IxsaLia.DataSync.XeroPracticeManager.Interface;
 using NullGuard;
 
 namespace IxsaLia.DataSync.Common

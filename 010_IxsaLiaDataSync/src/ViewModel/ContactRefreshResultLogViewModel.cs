@@ -10,6 +10,12 @@ namespace IxsaLia.DataSync.ViewModel
     /// </summary>
     public class ContactRefreshResultLogViewModel : ViewModelBase
     {
-        public ObservableCollection<RefreshResults> ContactRefreshResults { get; set; }
+        private ObservableCollection<RefreshResults> _contactRefreshResults;
+
+        public ObservableCollection<RefreshResults> ContactRefreshResults
+        {
+            get => _contactRefreshResults;
+            set { _contactRefreshResults = value; RaisePropertyChanged(nameof(ContactRefreshResults)); }
+        }
     }
 }
