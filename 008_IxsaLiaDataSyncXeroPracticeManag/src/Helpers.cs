@@ -129,7 +129,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
 	    /// Splits the list into batches of at most size items; size must be positive. For example,
 	    /// 7 items with size 3 give batches of 3, 3 and 1; an empty list gives no batches.
 	    /// </summary>
-	    internal static List<T>[] Partition<T>(List<T> list, int size)
+	    internal static List<T>[] Partition<T>(this List<T> list, int size)
 	    {
 		    if (list == null)
 			    throw new ArgumentNullException(nameof(list));

@@ -73,7 +73,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
 
     public object ThirdPartyObjects => _xpmClients;
     public string Name => $"Xero Practice Manager";
-    public ServiceKind Kind => ServiceKind.ContactsService;
+    public ServiceKind Kind => ServiceKind.Contact;
     public string Description => Assembly.GetExecutingAssembly().GetName().Name;
     public BitmapFrame Image
     {

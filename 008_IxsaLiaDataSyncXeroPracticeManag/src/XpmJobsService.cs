@@ -40,6 +40,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
         public const string TenantId = "TenantId";
         public const string UserId = "UserId";
         private const string DefaultLocation = "DefaultLocation";
+        public const string LastUpdate = "LastUpdate";
         private const string CustomField = "CustomField";
 
         [ImportingConstructor]
@@ -77,7 +78,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
         {
             get
             {
-                return ServiceKind.Incoming;
+                return ServiceKind.Job;
             }
         }
 
@@ -114,6 +115,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
                 // DefaultLocation is an int that is never null, so it is written as-is, with 0
                 // when unset.
                 XpmSettings.Add(new ServiceSetting { SettingName = DefaultLocation, SettingValue = _xpmSettings.DefaultLocation.ToString() });
+                XpmSettings.Add(new ServiceSetting { SettingName = LastUpdate, SettingValue = _xpmSettings.LastUpdate });
                 return XpmSettings;
             }
         }
@@ -142,8 +144,11 @@ namespace IxsaLia.DataSync.XeroPracticeManager
                 case DefaultLocation:
                     return new ServiceSetting { SettingName = DefaultLocation, SettingValue = _xpmSettings.DefaultLocation.ToString() };
 
+                case LastUpdate:
+                    return new ServiceSetting { SettingName = LastUpdate, SettingValue = _xpmSettings.LastUpdate };
+
                 default:
-                    // Only the four names returned by GetSettings are accepted here.
+                    // Only the names returned by GetSettings are accepted here.
                     throw new ArgumentException("Not a valid setting name.");
             }
         }
@@ -190,9 +195,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
         public async Task<bool> DoRefresh(int serviceId, bool limitResultsForPreview = false, bool forceFullRefresh = false)
         {
             Id = serviceId;
-            // This first call only validates the settings: it throws when no tenant id is stored,
-            // before any API call is made.
-            GetXpmAuthSettings();
+            GetXpmSettings();
             AuthSettings authSettings = GetXpmAuthSettings();
             AddScriptVariables();
 
@@ -239,10 +242,10 @@ namespace IxsaLia.DataSync.XeroPracticeManager
                                 // set default value as the field name provided doesn't correlate to the custom field name provided
                                 foreach (var xpmJob in _xpmJobs)
                                 {
-                                    // Every job gets an empty value under "[Name]" first, so
+                                    // Every job gets an empty value under the field name first, so
                                     // mapped custom fields exist even for jobs that return no
                                     // value.
-                                    xpmJob["[" + field.FieldName + "]"] = string.Empty;
+                                    xpmJob[field.FieldName] = string.Empty;
                                 }
                             }
                         }
@@ -256,10 +259,9 @@ namespace IxsaLia.DataSync.XeroPracticeManager
 
                     foreach (XpmJob job in _xpmJobs)
                     {
-                        // Each task is created cold and started later in batches. An async lambda
-                        // makes the Task finish at its first await, so awaiting these tasks does
-                        // not wait for the custom field values to arrive.
-                        tasks.Add(new Task(async state =>
+                        // Each task is created cold and started later in batches; its inner task
+                        // is unwrapped below so the batch waits for the values to arrive.
+                        tasks.Add(new Task<Task>(async state =>
                         {
                             var xpmJob = (XpmJob)state;
                             try
@@ -296,7 +298,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
                                     task.Start();
                                 }
 
-                                await Task.WhenAll(taskPartition);
+                                await Task.WhenAll(taskPartition.Cast<Task<Task>>().Select(t => t.Unwrap()));
                             }
                         }).Wait();
                     }
@@ -338,6 +340,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
             _xpmSettings.UserId = GetGuidFromSettingValue(UserId, settings);
             // An empty setting means location 0. A non-numeric value makes int.Parse throw.
             _xpmSettings.DefaultLocation = settings.GetSettingValue(DefaultLocation) != string.Empty ? int.Parse(settings.GetSettingValue(DefaultLocation)) : 0;
+            _xpmSettings.LastUpdate = settings.GetSettingValue(LastUpdate);
         }
 
         private AuthSettings GetXpmAuthSettings()
