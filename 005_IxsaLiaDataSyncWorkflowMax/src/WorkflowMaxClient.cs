@@ -3,6 +3,7 @@ namespace IxsaLia.DataSync.WorkflowMax
     using System;
     using IxsaLia.DataSync.Extensibility.DataStructures;
     using System.Xml.Serialization;
+    using IxsaLia.DataSync.XeroPracticeManager;
 
     /// <summary>
     /// Maps one Client element. Flag fields such as IsProspect and IsArchived are kept as the raw
@@ -54,8 +55,8 @@ namespace IxsaLia.DataSync.WorkflowMax
         /// Contacts, Notes, Groups and Relationships are wrapper elements whose children fill the
         /// arrays; an absent wrapper leaves the array null.
         /// </summary>
-        [XmlArrayItem("Contact", typeof(WorkflowMaxContact))]
-        public WorkflowMaxContact[] Contacts { get; set; }
+        [XmlArrayItem("Contact", typeof(XpmContact))]
+        public XpmContact[] Contacts { get; set; }
         [XmlArrayItem("Note", typeof(WorkflowMaxNote))]
         public WorkflowMaxNote[] Notes { get; set; }
         [XmlElement("JobManager", IsNullable = true)]
@@ -122,8 +123,8 @@ namespace IxsaLia.DataSync.WorkflowMax
         public string DateOfBirth { get; set; }
         public WorkflowMaxPerson BillingClient { get; set; }
         public string OtherName { get; set; }
-        [XmlArrayItem("Relationship", typeof(WorkflowMaxRelationship))]
-        public WorkflowMaxRelationship[] Relationships { get; set; }
+        [XmlArrayItem("Relationship", typeof(XpmRelationship))]
+        public XpmRelationship[] Relationships { get; set; }
     }
 
     /// <summary>

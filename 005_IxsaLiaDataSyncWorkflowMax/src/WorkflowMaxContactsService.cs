@@ -29,6 +29,7 @@ using Serilog;
 using Xero.NetStandard.OAuth2.Client;
 using Xero.NetStandard.OAuth2.Config;
 using Xero.NetStandard.OAuth2.Token;
+using IxsaLia.DataSync.XeroPracticeManager;
 
 namespace IxsaLia.DataSync.WorkflowMax {
 
@@ -38,7 +39,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
         private WorkflowMaxClient[] _workflowMaxClients;
 
         private readonly ContactsSettings _workflowMaxSettings;
-        private WorkflowMaxCustomFieldDefinition[] _customFieldDefinitions;
+        private XpmFieldDefinition[] _customFieldDefinitions;
         private readonly XeroAuthService _xeroAuthService;
 
         public const string RefreshToken = "RefreshToken";
@@ -77,7 +78,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
         [SuppressMessage("ReSharper", "AssignNullToNotNullAttribute")]
         public string Name => "WorkflowMax";
 
-        public ServiceKind Kind => ServiceKind.Clients;
+        public ServiceKind Kind => ServiceKind.Contact;
 
         [SuppressMessage("ReSharper", "AssignNullToNotNullAttribute")]
         public string Description => Assembly.GetExecutingAssembly().GetName().Name ?? throw new InvalidOperationException(StringResources.NullGuard_Return_ValueOf_Property);
@@ -196,10 +197,10 @@ namespace IxsaLia.DataSync.WorkflowMax {
                     GetWorkflowMaxSettings();
                 }
                 AuthSettings authSettings = GetWorkflowMaxAuthSettings();
-                WorkflowMaxCustomFieldDefinition[] customFields = GetCustomFields(authSettings);
+                XpmFieldDefinition[] customFields = GetCustomFields(authSettings);
 
                 if (customFields != null) {
-                    foreach (WorkflowMaxCustomFieldDefinition customField in customFields) {
+                    foreach (XpmFieldDefinition customField in customFields) {
                         // Only Text, Date and Boolean definitions enabled for clients become
                         // fields. Booleans are exposed as strings because the stored values are
                         // the raw text.
@@ -406,8 +407,8 @@ namespace IxsaLia.DataSync.WorkflowMax {
         private async Task<WorkflowMaxClient> ApplyCustomFields(WorkflowMaxClient workflowMaxClient, AuthSettings authSettings) {
             string clientId = workflowMaxClient.ID.HasValue ? workflowMaxClient.ID.ToString() : workflowMaxClient.UUID;
             try {
-                WorkflowMaxCustomFieldValue[] customFieldValues = await GetWorkflowMaxCustomFieldValues(clientId, authSettings);
-                foreach (WorkflowMaxCustomFieldValue customField in customFieldValues) {
+                XpmCustomFieldValue[] customFieldValues = await GetWorkflowMaxCustomFieldValues(clientId, authSettings);
+                foreach (XpmCustomFieldValue customField in customFieldValues) {
                     // Only the first non-blank of Text, Date and Boolean is used for each field.
                     if (!string.IsNullOrWhiteSpace(customField.Text)) {
                         workflowMaxClient[customField.Name] = customField.Text;
@@ -578,7 +579,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
                 }
 
                 if (workflowMaxClient.Contacts != null && workflowMaxClient.Contacts.Any()) {
-                    WorkflowMaxContact primaryContact = GetWFMPrimaryContact(workflowMaxClient.Contacts);
+                    XpmContact primaryContact = GetWFMPrimaryContact(workflowMaxClient.Contacts);
                     workflowMaxClient.ContactsAddressee = primaryContact.Addressee;
                     workflowMaxClient.ContactsEmail = primaryContact.Email ?? "";
                     workflowMaxClient.ContactsID = primaryContact.ID;
@@ -627,8 +628,8 @@ namespace IxsaLia.DataSync.WorkflowMax {
         /// Returns the first contact whose IsPrimary is exactly "Yes" (case-sensitive), else the
         /// first contact. The caller guarantees the array is non-empty.
         /// </summary>
-        private WorkflowMaxContact GetWFMPrimaryContact(WorkflowMaxContact[] contacts) {
-            WorkflowMaxContact[] primaryContacts = contacts.Where(c => !string.IsNullOrEmpty(c.IsPrimary) && c.IsPrimary.Equals("Yes")).ToArray();
+        private XpmContact GetWFMPrimaryContact(XpmContact[] contacts) {
+            XpmContact[] primaryContacts = contacts.Where(c => !string.IsNullOrEmpty(c.IsPrimary) && c.IsPrimary.Equals("Yes")).ToArray();
             if (!primaryContacts.Any()) {
                 return contacts[0];
             }
@@ -636,7 +637,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
         }
 
         [SuppressMessage("ReSharper", "AssignNullToNotNullAttribute")]
-        private WorkflowMaxCustomFieldDefinition[] GetCustomFields(AuthSettings authSettings) {
+        private XpmFieldDefinition[] GetCustomFields(AuthSettings authSettings) {
             if (_customFieldDefinitions != null) {
                 return _customFieldDefinitions;
             }
@@ -658,7 +659,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
             return null;
         }
 
-        private async Task<WorkflowMaxCustomFieldValue[]> GetWorkflowMaxCustomFieldValues(string clientId, AuthSettings authSettings) {
+        private async Task<XpmCustomFieldValue[]> GetWorkflowMaxCustomFieldValues(string clientId, AuthSettings authSettings) {
             XmlSuccessResult data = await GetXmlDocFromApiOrDebugFile(authSettings, WorkflowMaxApiMethod.ClientCustomFieldValues, clientId, "detailed=true");
 
             if (data?.XmlDocument != null && data.Success) {

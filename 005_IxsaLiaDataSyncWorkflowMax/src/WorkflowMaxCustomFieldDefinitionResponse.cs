@@ -3,6 +3,7 @@
 namespace IxsaLia.DataSync.WorkflowMax
 {
     using System.Xml.Serialization;
+    using IxsaLia.DataSync.XeroPracticeManager;
 
     /// <summary>
     /// Shares the Response root name with the other responses, so the caller picks the type to
@@ -16,7 +17,7 @@ namespace IxsaLia.DataSync.WorkflowMax
         /// <summary>
         /// Each CustomFieldDefinition child of the wrapper becomes one array entry.
         /// </summary>
-        [XmlArrayItem("CustomFieldDefinition", typeof(WorkflowMaxCustomFieldDefinition))]
-        public WorkflowMaxCustomFieldDefinition[] CustomFieldDefinitions { get; set; }
+        [XmlArrayItem("CustomFieldDefinition", typeof(XpmFieldDefinition))]
+        public XpmFieldDefinition[] CustomFieldDefinitions { get; set; }
     }
 }

@@ -3,6 +3,7 @@
 namespace IxsaLia.DataSync.WorkflowMax
 {
     using System.Xml.Serialization;
+    using IxsaLia.DataSync.XeroPracticeManager;
 
     /// <summary>
     /// Same Response root as the other shapes; the caller picks this type per request.
@@ -15,7 +16,7 @@ namespace IxsaLia.DataSync.WorkflowMax
         /// <summary>
         /// Each CustomField child element maps to one value entry.
         /// </summary>
-        [XmlArrayItem("CustomField", typeof(WorkflowMaxCustomFieldValue))]
-        public WorkflowMaxCustomFieldValue[] CustomFields { get; set; }
+        [XmlArrayItem("CustomField", typeof(XpmCustomFieldValue))]
+        public XpmCustomFieldValue[] CustomFields { get; set; }
     }
 }

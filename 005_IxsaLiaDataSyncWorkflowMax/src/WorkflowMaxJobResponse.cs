@@ -3,6 +3,7 @@
 namespace IxsaLia.DataSync.WorkflowMax
 {
     using System.Xml.Serialization;
+    using IxsaLia.DataSync.XeroPracticeManager;
 
     /// <summary>
     /// Same Response root as the other shapes.
@@ -15,7 +16,7 @@ namespace IxsaLia.DataSync.WorkflowMax
         /// <summary>
         /// Each Job child element becomes one array entry.
         /// </summary>
-        [XmlArrayItem("Job", typeof(WorkflowMaxJob))]
-        public WorkflowMaxJob[] Jobs { get; set; }
+        [XmlArrayItem("Job", typeof(XpmJob))]
+        public XpmJob[] Jobs { get; set; }
     }
 }

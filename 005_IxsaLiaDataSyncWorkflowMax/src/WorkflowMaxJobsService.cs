@@ -19,6 +19,7 @@ using IxsaLia.DataSync.Extensibility.Services;
 using IxsaLia.DataSync.WorkflowMax.Configuration;
 using IxsaLia.DataSync.WorkflowMax.Settings;
 using Serilog;
+using IxsaLia.DataSync.XeroPracticeManager;
 
 namespace IxsaLia.DataSync.WorkflowMax
 {
@@ -26,15 +27,16 @@ namespace IxsaLia.DataSync.WorkflowMax
     public class WorkflowMaxJobsService : IJobsService, ISyncServicePlugin
     {
         private readonly ICoreServices _coreServices;
-        private WorkflowMaxJob[] _workflowMaxJobs;
+        private XpmJob[] _workflowMaxJobs;
         private readonly JobsSettings _workflowMaxSettings;
-        private WorkflowMaxCustomFieldDefinition[] _customFieldDefinitions;
+        private XpmFieldDefinition[] _customFieldDefinitions;
         private Dictionary<string, object> _scriptVariables;
         private readonly XeroAuthService _xeroAuthService;
         public const string RefreshToken = "RefreshToken";
         public const string TenantId = "TenantId";
         public const string UserId = "UserId";
         private const string DefaultLocation = "DefaultLocation";
+        public const string LastUpdate = "LastUpdate";
         private const string CustomField = "CustomField";
 
         [ImportingConstructor]
@@ -71,7 +73,7 @@ namespace IxsaLia.DataSync.WorkflowMax
                               throw new InvalidOperationException(
                                   "[NullGuard] Return value of property 'System.String IxsaLia.DataSync.WorkflowMax.WorkflowMaxJobsService::Name()' is null.");
 
-        public ServiceKind Kind => ServiceKind.Jobs;
+        public ServiceKind Kind => ServiceKind.Job;
 
         public string Description =>
             Assembly.GetExecutingAssembly().GetName().Name ??
@@ -113,7 +115,8 @@ namespace IxsaLia.DataSync.WorkflowMax
                     ? _workflowMaxSettings.UserId.ToString()
                     : string.Empty
             },
-            new ServiceSetting {SettingName = DefaultLocation, SettingValue = _workflowMaxSettings.DefaultLocation.ToString()}
+            new ServiceSetting {SettingName = DefaultLocation, SettingValue = _workflowMaxSettings.DefaultLocation.ToString()},
+            new ServiceSetting {SettingName = LastUpdate, SettingValue = _workflowMaxSettings.LastUpdate}
         } ?? throw new InvalidOperationException(
             "[NullGuard] Return value of property 'IxsaLia.DataSync.Extensibility.DataStructures.ServiceSettings IxsaLia.DataSync.WorkflowMax.WorkflowMaxJobsService::GetSettings()' is null.");
 
@@ -164,6 +167,8 @@ namespace IxsaLia.DataSync.WorkflowMax
                         } ??
                            throw new InvalidOperationException(
                                "[NullGuard] Return value of method 'IxsaLia.DataSync.Extensibility.DataStructures.ServiceSetting IxsaLia.DataSync.WorkflowMax.WorkflowMaxJobsService::GetSetting(System.String)' is null.");
+                case LastUpdate:
+                    return new ServiceSetting { SettingName = LastUpdate, SettingValue = _workflowMaxSettings.LastUpdate };
                 default:
                     // Name lookups are case-sensitive.
                     throw new ArgumentException("Not a valid setting name.");
@@ -174,7 +179,7 @@ namespace IxsaLia.DataSync.WorkflowMax
         {
             get
             {
-                var clientCustomFields = TypeToFieldCollection.ToFieldCollection(typeof(WorkflowMaxJob));
+                var clientCustomFields = TypeToFieldCollection.ToFieldCollection(typeof(XpmJob));
                 var authSettings = GetWorkflowMaxAuthSettings();
                 var customFields = GetCustomFields(authSettings);
                 // The definitions are null when the request fails. The fixed job fields are still
@@ -271,15 +276,15 @@ namespace IxsaLia.DataSync.WorkflowMax
                             // A mapped expression refers to a custom field as "<FieldName>". A
                             // field counts only when its Tag is CustomField, so the fixed job
                             // properties never start the per-job fetch. Each job starts with an
-                            // empty "[FieldName]" value, so a mapped custom field has a value even
-                            // when the fetch fails.
+                            // empty value under the field name, so a mapped custom field has a
+                            // value even when the fetch fails.
                             if (mappedField.ThirdPartyExpression.Contains("<" + htmlField.FieldName + ">") &&
                                 htmlField.Tag == CustomField)
                             {
                                 useWorkflowMaxCustomFieldDefinitions = true;
                                 foreach (var job in _workflowMaxJobs)
                                 {
-                                    job["[" + htmlField.FieldName + "]"] = string.Empty;
+                                    job[htmlField.FieldName] = string.Empty;
                                 }
                             }
                         }
@@ -296,7 +301,7 @@ namespace IxsaLia.DataSync.WorkflowMax
                         // loop variable.
                         tasks.Add(new Task<Task>(async state =>
                         {
-                            var workflowMaxJob = (WorkflowMaxJob)state;
+                            var workflowMaxJob = (XpmJob)state;
                             try
                             {
                                 // If the values call fails it returns null, and the foreach then
@@ -305,8 +310,7 @@ namespace IxsaLia.DataSync.WorkflowMax
                                 foreach (var customFieldValue in await GetWorkflowMaxCustomFieldValues(workflowMaxJob.ID, authSettings))
                                 {
                                     // A custom field with no name is stored under the empty-string
-                                    // key. A value keyed by name is separate from the "[Name]"
-                                    // keys filled in above, because those carry square brackets.
+                                    // key.
                                     workflowMaxJob[customFieldValue.Name ?? ""] = customFieldValue.Text;
                                 }
                             }
@@ -370,9 +374,7 @@ namespace IxsaLia.DataSync.WorkflowMax
         {
             var serviceSettings = _coreServices.SettingsService.GetServiceSettings(Id);
             var tempToken = serviceSettings.GetSettingValue(RefreshToken);
-            // The stored value goes through TryEncrypt here, on load, and again when it is written
-            // out in GetSettings and GetSetting.
-            _workflowMaxSettings.RefreshToken = EncryptionHelper.TryEncrypt(tempToken,
+            _workflowMaxSettings.RefreshToken = EncryptionHelper.TryDecrypt(tempToken,
                 "ENCRYPTION_KEY_PLACEHOLDER", "ENCRYPTION_IV_PLACEHOLDER");
             _workflowMaxSettings.TenantId = GetGuidFromSettingValue(TenantId, serviceSettings);
             _workflowMaxSettings.UserId = GetGuidFromSettingValue(UserId, serviceSettings);
@@ -382,6 +384,7 @@ namespace IxsaLia.DataSync.WorkflowMax
                 serviceSettings.GetSettingValue(DefaultLocation) != string.Empty
                     ? int.Parse(serviceSettings.GetSettingValue(DefaultLocation))
                     : 0;
+            _workflowMaxSettings.LastUpdate = serviceSettings.GetSettingValue(LastUpdate);
         }
 
         private AuthSettings GetWorkflowMaxAuthSettings()
@@ -417,7 +420,7 @@ namespace IxsaLia.DataSync.WorkflowMax
             return value;
         }
 
-        private WorkflowMaxCustomFieldDefinition[] GetCustomFields(AuthSettings authSettings)
+        private XpmFieldDefinition[] GetCustomFields(AuthSettings authSettings)
         {
             // Definitions are cached only after a successful load. A failure returns null without
             // caching, so the next call asks the service again and may show the dialog again.
@@ -458,7 +461,7 @@ namespace IxsaLia.DataSync.WorkflowMax
             return null;
         }
 
-        private async Task<WorkflowMaxCustomFieldValue[]> GetWorkflowMaxCustomFieldValues(string jobId, AuthSettings authSettings)
+        private async Task<XpmCustomFieldValue[]> GetWorkflowMaxCustomFieldValues(string jobId, AuthSettings authSettings)
         {
             var response = await GetXmlDocFromApiOrDebugFile(authSettings,
                     WorkflowMaxApiMethod.JobCustomFieldValues, jobId, "detailed=true");
