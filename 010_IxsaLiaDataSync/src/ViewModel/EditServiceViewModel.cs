@@ -172,12 +172,12 @@ namespace IxsaLia.DataSync.ViewModel
             // identifier field.
             if (ServiceId == 0)
             {
-                string idField = ContactIdentifierFieldName != null ? ContactIdentifierFieldName.FieldName : string.Empty;
+                string idField = ContactIdentifierFieldName.FieldName ?? string.Empty;
                 ServiceId = GalsaLiaClientProxy.AddService(ServiceName, Service.Description, Service.Kind, idField);
             }
             else
             {
-                string idField = ContactIdentifierFieldName != null ? ContactIdentifierFieldName.FieldName : string.Empty;
+                string idField = ContactIdentifierFieldName.FieldName ?? string.Empty;
                 ServiceId = GalsaLiaClientProxy.UpdateService(ServiceId, ServiceName, idField);
             }
             // Settings are saved after the add or update so that a new service already has the id
