@@ -1,0 +1,10 @@
+// Stand-in for Xero.Api's token interface: only the expiry 007 reads.
+using System;
+
+namespace Xero.Api.Infrastructure.Interfaces
+{
+    public interface IToken
+    {
+        DateTime? ExpiresAt { get; }
+    }
+}

@@ -1,0 +1,50 @@
+using IxsaLia.DataSync.GreatSoft.Models.Infos;
+using IxsaLia.DataSync.GreatSoft.Models.Queries;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace IxsaLia.DataSync.Tests
+{
+    public class GreatSoftTests
+    {
+        [Fact]
+        public void InvoiceInfoFillsNestedModelsFromTheFlatReply()
+        {
+            var info = JsonConvert.DeserializeObject<InvoiceInfo>(@"{
+                ""ClientId"": ""C1"", ""ClientNameFull"": ""Acme Ltd"", ""OfficeCode"": ""JHB"", ""ServLineCode"": ""TAX"",
+                ""InvId"": ""I9"", ""InvTotal"": 115.5, ""LocalCurrCodeId"": ""ZAR"", ""Biller"": ""Bob"", ""DueDate"": null,
+                ""LineItems"": [ { ""InvId"": ""I9"", ""LineNumber"": 1, ""LineTotal"": 100, ""Qty"": 2 } ],
+                ""Credits"": [ { ""TranRef"": ""CR1"", ""Amount"": 15.5 } ] }");
+
+            Assert.Equal("C1", info.Client.Id);
+            Assert.Equal("Acme Ltd", info.Client.ClientName.Full);
+            Assert.Equal("JHB", info.Office.Code);
+            Assert.Equal("TAX", info.ServiceLine.Code);
+            Assert.Equal(115.5m, info.Invoice.Total);
+            Assert.Equal("ZAR", info.LocalCurrency.CodeId);
+            Assert.NotNull(info.Address);
+            Assert.Equal("Bob", info.Biller);
+            Assert.Null(info.DueDate);
+            var item = Assert.Single(info.LineItems);
+            Assert.Equal("I9", item.Invoice.Id);
+            Assert.Equal(1, item.Line.Number);
+            Assert.Equal(100m, item.Line.Total);
+            Assert.Equal(2m, item.Qty);
+            Assert.Equal("CR1", Assert.Single(info.Credits).Tran.Ref);
+        }
+
+        [Fact]
+        public void NullsStayOnNullablePropertiesAndThrowOnOthers()
+        {
+            var sum = JsonConvert.DeserializeObject<ClientLastEntrySum>(@"{ ""ClientCode"": ""AC01"", ""LastInvDate"": ""2024-03-01T00:00:00"", ""InvAmount"": 50, ""RecAmount"": null }");
+            Assert.Equal("AC01", sum.Client.Code);
+            Assert.NotNull(sum.Bal);
+            Assert.Equal(50m, sum.InvAmount);
+            Assert.Null(sum.RecAmount);
+
+            var client = JsonConvert.DeserializeObject<ClientInfo>(@"{ ""ClientCode"": ""AC01"", ""eMail"": ""a@b.c"" }");
+            Assert.Equal("a@b.c", client.EMail);
+            Assert.ThrowsAny<JsonException>(() => JsonConvert.DeserializeObject<ClientInfo>(@"{ ""ClientResident"": null }"));
+        }
+    }
+}
