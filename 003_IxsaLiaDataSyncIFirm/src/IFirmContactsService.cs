@@ -98,7 +98,7 @@ namespace IxsaLia.DataSync.IFirm
 
         public string Name => "iFirm";
 
-        public ServiceKind Kind => ServiceKind.ContactsService;
+        public ServiceKind Kind => ServiceKind.Contact;
 
         public string Description => Assembly.GetExecutingAssembly().GetName().Name;
 

@@ -1,0 +1,10 @@
+namespace IxsaLia.DataSync.IFirm
+{
+    public enum MethodName
+    {
+        ListActiveUsers,
+        GetContactById,
+        SearchContact,
+        GetContactGroupByContactId
+    }
+}
