@@ -102,7 +102,7 @@ namespace IxsaLia.DataSync.MYOBAE
             }
         }
 
-        public ServiceKind Kind => ServiceKind.AccessControl;
+        public ServiceKind Kind => ServiceKind.Contact;
 
         public string Description => Assembly.GetExecutingAssembly().GetName().Name ?? throw new InvalidOperationException("[NullGuard] Return value of property 'System.String IxsaLia.DataSync.MYOBAE.MYOBAEContactsService::Description()' is null.");
 
