@@ -180,7 +180,7 @@ namespace IxsaLia.DataSync.Galnozo
         }
 
         public int Id { get; set; }
-        public ServiceKind Kind => ServiceKind.ClientService;
+        public ServiceKind Kind => ServiceKind.Contact;
         public FieldCollection ThirdPartyFields => typeof(Brasafen.Galnozo.Server.Entity.Client).ToFieldCollection();
         public object ThirdPartyObjects
         {

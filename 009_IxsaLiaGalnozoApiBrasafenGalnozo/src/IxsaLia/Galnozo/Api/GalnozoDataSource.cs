@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -14,8 +15,10 @@ namespace IxsaLia.Galnozo.Api
 {
     public class GalnozoDataSource : IGalnozoDataSource
     {
-        private const string GetTokenUrl = "https://api.galnozo.com.au/auth/v1/login";
-        private const string ODataUrlTemplate = "https://api.galnozo.com.au/odata/v1/{0}/";
+        // The app setting GalnozoApiUrl, when set, replaces the default base address.
+        private static string BaseUrl => string.IsNullOrEmpty(ConfigurationManager.AppSettings["GalnozoApiUrl"]) ? "https://api.galnozo.com.au" : ConfigurationManager.AppSettings["GalnozoApiUrl"].TrimEnd('/');
+        private static string GetTokenUrl => BaseUrl + "/auth/v1/login";
+        private static string ODataUrlTemplate => BaseUrl + "/odata/v1/{0}/";
 
         private readonly Func<HttpClient> _httpClientFactory;
         private readonly string _username;

@@ -15,6 +15,29 @@ namespace IxsaLia.Galnozo.Api.Default
     /// </KeyProperties>
     public partial class Container : global::Microsoft.OData.Client.DataServiceContext
     {
+        /// <summary>
+        /// Initialize a new Container object.
+        /// </summary>
+        public Container(global::System.Uri serviceRoot) : 
+                base(serviceRoot, global::Microsoft.OData.Client.ODataProtocolVersion.V4)
+        {
+        }
+        /// <summary>
+        /// There are no comments for Clients in the schema.
+        /// </summary>
+        [global::Microsoft.OData.Client.OriginalNameAttribute("Clients")]
+        public global::Microsoft.OData.Client.DataServiceQuery<global::IxsaLia.Galnozo.Api.Brasafen.Galnozo.Server.Entity.Client> Clients
+        {
+            get
+            {
+                if ((this._Clients == null))
+                {
+                    this._Clients = base.CreateQuery<global::IxsaLia.Galnozo.Api.Brasafen.Galnozo.Server.Entity.Client>("Clients");
+                }
+                return this._Clients;
+            }
+        }
+        private global::Microsoft.OData.Client.DataServiceQuery<global::IxsaLia.Galnozo.Api.Brasafen.Galnozo.Server.Entity.Client> _Clients;
         private abstract partial class GeneratedEdmModel
         {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "7.5.1")]
