@@ -23,7 +23,8 @@ namespace IxsaLia.DataSync.WorkflowMax
 
         /// <summary>
         /// Builds a v3 address; the param is the query without "?". The base address is not in the
-        /// code: it is inferred from the Practice Manager one (practicemanager/3.1).
+        /// code: inferred from the Practice Manager one (api.xero.com/practicemanager/3.1) and the
+        /// "V3" of this method's name, as WorkflowMax's API 3.0 on the same host.
         /// </summary>
         internal static string GetWorkflowMaxV3ApiUrl(WorkflowMaxApiMethod apiMethod, string id = "", string param = "")
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using IxsaLia.DataSync.Extensibility.Extensions;
@@ -21,16 +22,20 @@ namespace IxsaLia.DataSync.WorkflowMax
             DataContext = settings;
         }
 
+        private async void ButtonXeroLogin_OnClick(object sender, RoutedEventArgs e) =>
+            await XeroLogin(TextBoxRefreshToken, TextBoxTenantId, (WorkflowMaxSettings)DataContext);
+
         /// <summary>
-        /// Signs in to Xero and fills in the refresh token, tenant and user id; failures are only logged.
+        /// Signs in to Xero and fills in the refresh token, tenant and user id of either WorkflowMax
+        /// screen; failures are only logged.
         /// </summary>
-        private async void ButtonXeroLogin_OnClick(object sender, RoutedEventArgs e)
+        internal static async Task XeroLogin(TextBox textBoxRefreshToken, TextBox textBoxTenantId, WorkflowMaxSettings settings)
         {
             var xeroAuthService = new XeroAuthService(new WorkflowMaxConfig());
             try
             {
                 var token = await xeroAuthService.SignIn();
-                TextBoxRefreshToken.Text = token.RefreshToken;
+                textBoxRefreshToken.Text = token.RefreshToken;
                 var tenants = token.Tenants.Where(t => t.TenantType.Equals(TenantType, StringComparison.OrdinalIgnoreCase))
                                            .Select(t => t.ToModel()).ToList();
                 if (!tenants.Any())
@@ -48,13 +53,13 @@ namespace IxsaLia.DataSync.WorkflowMax
                         SizeToContent = SizeToContent.WidthAndHeight,
                         ResizeMode = ResizeMode.NoResize
                     };
-                    TextBoxTenantId.Text = modalView.ShowDialog() == true ? tenantSelect.TenantId : throw new Exception("No tenant selected.");
+                    textBoxTenantId.Text = modalView.ShowDialog() == true ? tenantSelect.TenantId : throw new Exception("No tenant selected.");
                 }
                 else
                 {
-                    TextBoxTenantId.Text = tenants.First().TenantId;
+                    textBoxTenantId.Text = tenants.First().TenantId;
                 }
-                ((WorkflowMaxSettings)DataContext).UserId = xeroAuthService.GetXeroUserIdFromToken(token);
+                settings.UserId = xeroAuthService.GetXeroUserIdFromToken(token);
             }
             catch (Exception ex)
             {

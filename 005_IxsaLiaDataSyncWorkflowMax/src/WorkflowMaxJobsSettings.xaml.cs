@@ -1,65 +1,18 @@
-using System;
-using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using IxsaLia.DataSync.Extensibility.Extensions;
-using IxsaLia.DataSync.Extensibility.Services;
-using IxsaLia.DataSync.WorkflowMax.Configuration;
 using IxsaLia.DataSync.WorkflowMax.Settings;
-using IxsaLia.DataSync.XeroPracticeManager;
-using Serilog;
 
 namespace IxsaLia.DataSync.WorkflowMax
 {
     public partial class WorkflowMaxJobsSettings : UserControl
     {
-        public const string TenantType = "WORKFLOWMAX";
-
         public WorkflowMaxJobsSettings(JobsSettings settings)
         {
             InitializeComponent();
             DataContext = settings;
         }
 
-        /// <summary>
-        /// Signs in to Xero and fills in the refresh token, tenant and user id; failures are only logged.
-        /// </summary>
-        private async void ButtonXeroLogin_OnClick(object sender, RoutedEventArgs e)
-        {
-            var xeroAuthService = new XeroAuthService(new WorkflowMaxConfig());
-            try
-            {
-                var token = await xeroAuthService.SignIn();
-                TextBoxRefreshToken.Text = token.RefreshToken;
-                var tenants = token.Tenants.Where(t => t.TenantType.Equals(TenantType, StringComparison.OrdinalIgnoreCase))
-                                           .Select(t => t.ToModel()).ToList();
-                if (!tenants.Any())
-                {
-                    throw new Exception("WorkflowMax tenant not found.");
-                }
-
-                if (tenants.Count > 1)
-                {
-                    var tenantSelect = new TenantSelect(tenants);
-                    var modalView = new Window
-                    {
-                        Title = "Select Tenant",
-                        Content = tenantSelect,
-                        SizeToContent = SizeToContent.WidthAndHeight,
-                        ResizeMode = ResizeMode.NoResize
-                    };
-                    TextBoxTenantId.Text = modalView.ShowDialog() == true ? tenantSelect.TenantId : throw new Exception("No tenant selected.");
-                }
-                else
-                {
-                    TextBoxTenantId.Text = tenants.First().TenantId;
-                }
-                ((WorkflowMaxSettings)DataContext).UserId = xeroAuthService.GetXeroUserIdFromToken(token);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(ex, ex.Message);
-            }
-        }
+        private async void ButtonXeroLogin_OnClick(object sender, RoutedEventArgs e) =>
+            await WorkflowMaxContactsSettings.XeroLogin(TextBoxRefreshToken, TextBoxTenantId, (WorkflowMaxSettings)DataContext);
     }
 }

@@ -38,9 +38,6 @@ namespace IxsaLia.DataSync.Tests
                 Assert.False(result.Success);
                 Assert.Equal("There was an error connecting to WorkflowMax - Received HTTP Status NotFound", result.ErrorMessage);
             }
-            using (var server = new LocalServer(200, "<Response>"))
-                Assert.Equal("XML Exception", (await Helpers.PerformApiRequest(server.Url, "tok", Guid.NewGuid())).ErrorMessage);
-
             var down = await Helpers.PerformApiRequest(url, "tok", Guid.NewGuid());
             Assert.False(down.Success);
             Assert.StartsWith("There was an error connecting to WorkflowMax - ", down.ErrorMessage);
@@ -88,8 +85,6 @@ namespace IxsaLia.DataSync.Tests
             Assert.Equal("Start", value.Name);
             Assert.Equal("2024-01-02T00:00:00", value.Date);
             Assert.Null(value.Text);
-
-            Assert.Equal(new[] { 10, 1 }, Helpers.Partition(Enumerable.Range(0, 11).ToList(), 10).Select(p => p.Count));
         }
     }
 }

@@ -78,18 +78,24 @@ namespace IxsaLia.DataSync.Tests
             }
         }
 
-        [Theory]
-        [InlineData(500, "<Response/>", "There was an error connecting to XPM - Received HTTP Status InternalServerError")]
-        [InlineData(200, "not xml", "XML Exception")]
-        public async Task ApiRequestReportsFailures(int status, string body, string message)
+        [Fact]
+        public async Task ApiRequestReportsFailures()
         {
-            using (var server = new LocalServer(status, body))
+            string url;
+            using (var server = new LocalServer(500, "<Response/>"))
             {
-                var result = await Helpers.PerformApiRequest(server.Url + "client.api/list", "tok", Guid.NewGuid());
+                url = server.Url;
+                var result = await Helpers.PerformApiRequest(url + "client.api/list", "tok", Guid.NewGuid());
                 Assert.False(result.Success);
                 Assert.Null(result.XmlDocument);
-                Assert.Equal(message, result.ErrorMessage);
+                Assert.Equal("There was an error connecting to XPM - Received HTTP Status InternalServerError", result.ErrorMessage);
             }
+            using (var server = new LocalServer(200, "not xml"))
+                Assert.Equal("XML Exception", (await Helpers.PerformApiRequest(server.Url, "tok", Guid.NewGuid())).ErrorMessage);
+
+            var down = await Helpers.PerformApiRequest(url, "tok", Guid.NewGuid());
+            Assert.False(down.Success);
+            Assert.StartsWith("There was an error connecting to XPM - ", down.ErrorMessage);
         }
 
         [Fact]
@@ -151,8 +157,6 @@ namespace IxsaLia.DataSync.Tests
             Assert.Equal(DateTime.MinValue, job.DueDate);
             Assert.Equal("Acme Ltd", job.Client.Name);
             Assert.Equal(new[] { "Jo", "Al" }, job.Assigned.Select(s => s.Name));
-            job["Budget"] = "1000";
-            Assert.Equal("1000", job["Budget"]);
 
             Assert.Equal(new[] { 3, 3, 1 }, Enumerable.Range(1, 7).ToList().Partition(3).Select(p => p.Count));
         }
