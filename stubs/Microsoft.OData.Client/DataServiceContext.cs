@@ -25,7 +25,7 @@ namespace Microsoft.OData.Client
             BaseUri = serviceRoot.AbsoluteUri.EndsWith("/") ? serviceRoot : new Uri(serviceRoot.AbsoluteUri + "/");
         }
 
-        public Uri BaseUri { get; }
+        internal Uri BaseUri { get; }
 
         public event EventHandler<SendingRequest2EventArgs> SendingRequest2;
 
@@ -115,10 +115,7 @@ namespace Microsoft.OData.Client
     {
         public KeyAttribute(string keyName)
         {
-            KeyNames = new[] { keyName };
         }
-
-        public IReadOnlyList<string> KeyNames { get; }
     }
 
     public static class Serializer

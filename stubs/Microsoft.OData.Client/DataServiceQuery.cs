@@ -65,7 +65,6 @@ namespace Microsoft.OData.Client
             var request = new HttpRequestMessage(HttpMethod.Get, RequestUri);
             request.Headers.TryAddWithoutValidation("Accept", "application/json");
             request.Headers.TryAddWithoutValidation("OData-Version", "4.0");
-            request.Headers.TryAddWithoutValidation("OData-MaxVersion", "4.0");
             using (var response = await Context.SendAsync(request))
             {
                 var body = await response.Content.ReadAsStringAsync();
@@ -284,19 +283,16 @@ namespace Microsoft.OData.Client
 
     public class DataServiceQuerySingle<TElement>
     {
-        private readonly string _path;
-
         public DataServiceQuerySingle(DataServiceContext context, string path)
         {
             Context = context;
-            _path = path;
         }
 
         public DataServiceQuerySingle(DataServiceContext context, string path, bool isComposable) : this(context, path)
         {
         }
 
-        public DataServiceQuerySingle(DataServiceQuerySingle<TElement> query) : this(query.Context, query._path)
+        public DataServiceQuerySingle(DataServiceQuerySingle<TElement> query) : this(query.Context, null)
         {
         }
 

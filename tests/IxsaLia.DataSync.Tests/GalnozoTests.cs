@@ -24,10 +24,22 @@ namespace IxsaLia.DataSync.Tests
         private static async Task<List<HttpListenerRequest>> Serve(string tokenType, Func<Task> action)
         {
             var requests = new List<HttpListenerRequest>();
-            using (var listener = new HttpListener())
+            var url = ConfigurationManager.AppSettings["GalnozoApiUrl"];
+            var listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            try
             {
-                listener.Prefixes.Add(ConfigurationManager.AppSettings["GalnozoApiUrl"]);
                 listener.Start();
+            }
+            catch (Exception e)
+            {
+                // GalnozoDataSource reads the address from the config file, which a test cannot change
+                // at run time, so the port is fixed.
+                throw new InvalidOperationException($"Cannot listen on GalnozoApiUrl {url} (tests' App.config); is the port in use? {e.Message}", e);
+            }
+
+            using (listener)
+            {
                 _ = Task.Run(async () =>
                 {
                     while (true)
@@ -117,6 +129,8 @@ namespace IxsaLia.DataSync.Tests
             Assert.Equal(stamp, settings.LatestUpdateTimestamp);
             Assert.Equal(stamp.Offset, settings.LatestUpdateTimestamp.Value.Offset);
             Assert.True(settings.Valid());
+            Assert.False(new GalnozoContactsService.Settings { Password = "p", PracticeName = "acme" }.Valid());
+            Assert.False(new GalnozoContactsService.Settings { Username = "u", PracticeName = "acme" }.Valid());
             settings.PracticeName = "";
             Assert.False(settings.Valid());
         }
