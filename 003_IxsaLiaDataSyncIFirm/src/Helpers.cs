@@ -1,14 +1,10 @@
 using System;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using System.Windows;
 using IxsaLia.DataSync.Extensibility;
 using IxsaLia.DataSync.IFirm.Settings;
 using Serilog;
-
-[assembly: InternalsVisibleTo("IxsaLia.DataSync.Tests")]
 
 namespace IxsaLia.DataSync.IFirm
 {
@@ -71,12 +67,8 @@ namespace IxsaLia.DataSync.IFirm
             catch (Exception ex)
             {
                 Log.Error(ex, "iFirm request {Uri} could not be sent.", request.RequestUri);
-                ShowError(coreServices, ex);
                 return Tuple.Create(string.Empty, false);
             }
         }
-
-        private static void ShowError(ICoreServices coreServices, Exception ex)
-            => coreServices?.MessageDialogService?.InvokeShow(ex.StackTrace, ex.Message, MessageBoxButton.OK, MessageBoxImage.Error);
     }
 }

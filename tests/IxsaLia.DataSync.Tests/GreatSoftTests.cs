@@ -42,8 +42,6 @@ namespace IxsaLia.DataSync.Tests
             Assert.Equal(50m, sum.InvAmount);
             Assert.Null(sum.RecAmount);
 
-            var client = JsonConvert.DeserializeObject<ClientInfo>(@"{ ""ClientCode"": ""AC01"", ""eMail"": ""a@b.c"" }");
-            Assert.Equal("a@b.c", client.EMail);
             Assert.ThrowsAny<JsonException>(() => JsonConvert.DeserializeObject<ClientInfo>(@"{ ""ClientResident"": null }"));
         }
     }

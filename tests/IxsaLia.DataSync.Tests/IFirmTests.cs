@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -78,9 +79,12 @@ namespace IxsaLia.DataSync.Tests
                     var failure = await Helpers.PerformApiRequestAsync(null, client, Helpers.GetiFirmRequest(Settings(prefix), MethodName.GetContactById, 1));
                     Assert.False(failure.Item2);
                     Assert.Equal("boom", failure.Item1);
-                }
 
-                await server;
+                    await server;
+                    listener.Close();
+                    var unsent = await Helpers.PerformApiRequestAsync(null, client, Helpers.GetiFirmRequest(Settings(prefix), MethodName.ListActiveUsers, null));
+                    Assert.Equal(Tuple.Create(string.Empty, false), unsent);
+                }
             }
             finally
             {

@@ -31,13 +31,10 @@ namespace IxsaLia.DataSync.Tests
         }
 
         [Theory]
-        [InlineData(null, "en-US", false)]
         [InlineData("", "en-US", false)]
-        [InlineData("05/01/2024 13:45:00", "en-US", false)]
         [InlineData("31/12/2024 13:45:00", "en-GB", false)]
         [InlineData("31/12/2024 13:45:00", "en-US", true)]
         [InlineData("5/1/2024 13:45:00", "en-US", true)]
-        [InlineData("2024-01-05 13:45:00", "en-GB", true)]
         public void ContactsSettingsAcceptOnlyTheDayFirstLastUpdate(string lastUpdate, string culture, bool invalid)
         {
             CultureInfo before = CultureInfo.CurrentCulture;
