@@ -130,6 +130,8 @@ namespace IxsaLia.DataSync.Tests
             Assert.False(settings.AnyInvalidProperty());
             settings.LastUpdate = "31/01/2024 21:00:00";
             Assert.False(settings.AnyInvalidProperty());
+            settings.LastUpdate = "2024-01-31T21:00:00";
+            Assert.False(settings.AnyInvalidProperty());
             settings.LastUpdate = "garbage";
             Assert.True(settings.AnyInvalidProperty());
         }
