@@ -55,7 +55,6 @@ namespace IxsaLia.DataSync.Tests
                     }
                 });
                 await action();
-                listener.Stop();
             }
 
             return requests;
