@@ -6,16 +6,10 @@ namespace Keen.Core
         public ProjectSettingsProvider(string projectId, string masterKey, string writeKey, string readKey, string keenUrl)
         {
             ProjectId = projectId;
-            MasterKey = masterKey;
             WriteKey = writeKey;
-            ReadKey = readKey;
-            KeenUrl = keenUrl;
         }
 
         public string ProjectId { get; }
-        public string MasterKey { get; }
         public string WriteKey { get; }
-        public string ReadKey { get; }
-        public string KeenUrl { get; }
     }
 }

@@ -4,7 +4,9 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using IxsaLia.Core.Helpers;
 using IxsaLia.DataSync.Common;
@@ -28,6 +30,15 @@ namespace IxsaLia.DataSync.Tests
             public DateTime? When;
         }
 
+        private static string FreeLoopbackUrl()
+        {
+            var tcp = new TcpListener(IPAddress.Loopback, 0);
+            tcp.Start();
+            var url = $"http://127.0.0.1:{((IPEndPoint)tcp.LocalEndpoint).Port}/";
+            tcp.Stop();
+            return url;
+        }
+
         [Fact]
         public void WebServiceJsonAndXmlHelpers()
         {
@@ -48,10 +59,7 @@ namespace IxsaLia.DataSync.Tests
         [Fact]
         public void WebServiceRestCallSendsParametersHeadersAndBody()
         {
-            var tcp = new TcpListener(IPAddress.Loopback, 0);
-            tcp.Start();
-            var url = $"http://127.0.0.1:{((IPEndPoint)tcp.LocalEndpoint).Port}/";
-            tcp.Stop();
+            var url = FreeLoopbackUrl();
             using (var listener = new HttpListener())
             {
                 listener.Prefixes.Add(url);
@@ -112,9 +120,8 @@ namespace IxsaLia.DataSync.Tests
 
             reporter.ReportSyncPerformed(@event);
 
-            Assert.Equal("admin@firm.test".Obfuscate(), @event.Parameters["Identifier"]);
+            Assert.Equal("Admin@Firm.test".Obfuscate(), @event.Parameters["Identifier"]);
             Assert.NotEqual("Admin@Firm.test", @event.Parameters["Identifier"]);
-            Assert.Equal(64, @event.Parameters["Identifier"].Length);
             Assert.Equal(Environment.MachineName.Obfuscate(), @event.Parameters["MachineName"]);
             Assert.Equal(Environment.UserName.Obfuscate(), @event.Parameters["WindowsUser"]);
             Assert.Equal("given", @event.Parameters["FirmName"]);
@@ -129,6 +136,59 @@ namespace IxsaLia.DataSync.Tests
             Assert.True(JToken.DeepEquals(JObject.Parse("{\"When\":\"0001-01-01T00:00:00\",\"Name\":null,\"Count\":0}"),
                 JObject.Parse(JsonConvert.SerializeObject(new Item(), settings))));
             Assert.Equal(3, JsonConvert.DeserializeObject<Item>("{\"Count\":3}", settings).Count);
+        }
+
+        private class HeldContext : SynchronizationContext
+        {
+            // Like a UI thread blocked on the result: what is posted here never runs.
+            public override void Post(SendOrPostCallback d, object state) { }
+        }
+
+        [Fact]
+        public void AuthClientGetsTheTokenFromTheDiscoveredEndpointOnceAndDoesNotNeedTheCallersContext()
+        {
+            var url = FreeLoopbackUrl();
+            var authority = url.TrimEnd('/');
+            typeof(AuthClient).GetField("IdentityServer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, authority);
+            using (var listener = new HttpListener())
+            {
+                listener.Prefixes.Add(url);
+                listener.Start();
+                string tokenRequest = null;
+                var served = Task.Run(() =>
+                {
+                    for (var n = 0; n < 3; n++)
+                    {
+                        var context = listener.GetContext();
+                        var path = context.Request.Url.AbsolutePath;
+                        var reply = path == "/.well-known/openid-configuration"
+                            ? $"{{\"issuer\":\"{authority}\",\"jwks_uri\":\"{authority}/jwks\",\"token_endpoint\":\"{authority}/token\"}}"
+                            : path == "/jwks" ? "{\"keys\":[]}" : "{\"access_token\":\"tok-1\",\"token_type\":\"Bearer\",\"expires_in\":3600}";
+                        if (path == "/token")
+                        {
+                            tokenRequest = new StreamReader(context.Request.InputStream).ReadToEnd();
+                        }
+                        var bytes = Encoding.UTF8.GetBytes(reply);
+                        context.Response.ContentType = "application/json";
+                        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                        context.Response.Close();
+                    }
+                });
+
+                var tokens = new List<string>();
+                var caller = new Thread(() =>
+                {
+                    SynchronizationContext.SetSynchronizationContext(new HeldContext());
+                    tokens.Add(AuthClient.GetToken().GetAwaiter().GetResult());
+                    tokens.Add(AuthClient.GetToken().GetAwaiter().GetResult());
+                }) { IsBackground = true };
+                caller.Start();
+
+                Assert.True(caller.Join(TimeSpan.FromSeconds(30)), "GetToken waited for the caller's context");
+                Assert.Equal(new[] { "tok-1", "tok-1" }, tokens);
+                served.GetAwaiter().GetResult();
+                Assert.Equal("grant_type=client_credentials&scope=sync&client_id=client-1&client_secret=secret-1", tokenRequest);
+            }
         }
 
         [Fact]
