@@ -103,6 +103,7 @@ namespace IxsaLia.DataSync.Tests
                 catch (Exception e) { failure = e; }
             });
             ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
             ui.Start();
             var finished = ui.Join(TimeSpan.FromSeconds(60));
             Environment.SetEnvironmentVariable("PATH", path);
