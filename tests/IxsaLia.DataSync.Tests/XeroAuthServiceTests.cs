@@ -96,9 +96,13 @@ namespace IxsaLia.DataSync.Tests
             {
                 try
                 {
-                    var signIn = new XeroAuthService(config).SignIn();
-                    while (!signIn.IsCompleted) { System.Windows.Forms.Application.DoEvents(); Thread.Sleep(10); }
-                    token = signIn.GetAwaiter().GetResult();
+                    // Twice on the same redirect address: the first sign-in must free it.
+                    for (var i = 0; i < 2; i++)
+                    {
+                        var signIn = new XeroAuthService(config).SignIn();
+                        while (!signIn.IsCompleted) { System.Windows.Forms.Application.DoEvents(); Thread.Sleep(10); }
+                        token = signIn.GetAwaiter().GetResult();
+                    }
                 }
                 catch (Exception e) { failure = e; }
             });

@@ -44,8 +44,12 @@ namespace IxsaLia.DataSync.Extensibility.Services
             }
 
             // Exceptions from the login surface here only when the dialog did not return Cancel.
-            var token = await xeroLoginTask;
-            return token;
+            try
+            {
+                var token = await xeroLoginTask;
+                return token;
+            }
+            finally { loginMessageBox.Destroy(); }
         }
 
         public async Task<IXeroToken> GetAccessTokenAsync(string refreshToken)
