@@ -180,6 +180,10 @@ namespace IxsaLia.DataSync.WorkflowMax
             get
             {
                 var clientCustomFields = TypeToFieldCollection.ToFieldCollection(typeof(XpmJob));
+                if (string.IsNullOrEmpty(_workflowMaxSettings.RefreshToken))
+                {
+                    GetWorkflowMaxSettings();
+                }
                 var authSettings = GetWorkflowMaxAuthSettings();
                 var customFields = GetCustomFields(authSettings);
                 // The definitions are null when the request fails. The fixed job fields are still

@@ -158,6 +158,10 @@ namespace IxsaLia.DataSync.XeroPracticeManager
             get
             {
                 FieldCollection thirdPartyFields = TypeToFieldCollection.ToFieldCollection(typeof(XpmJob));
+                if (string.IsNullOrEmpty(_xpmSettings.RefreshToken))
+                {
+                    GetXpmSettings();
+                }
                 AuthSettings authSettings = GetXpmAuthSettings();
                 XpmFieldDefinition[] customFields = GetCustomFields(authSettings);
 
