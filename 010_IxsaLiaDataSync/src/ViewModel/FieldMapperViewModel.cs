@@ -90,6 +90,7 @@ namespace IxsaLia.DataSync.ViewModel
                 // Makes command CanExecute states reevaluate now that a service is loaded.
                 CommandManager.InvalidateRequerySuggested();
                 RaisePropertyChanged(nameof(MappedFields));
+                RaisePropertyChanged(nameof(ThirdPartyFields));
             }));
         }
 
