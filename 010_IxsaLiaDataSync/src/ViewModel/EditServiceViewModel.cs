@@ -45,8 +45,8 @@ namespace IxsaLia.DataSync.ViewModel
         {
             get
             {
-                // Job services list job fields, others contact fields; the list is loaded once and
-                // cached, so Service must be set before the first read.
+                // Job services list job fields, others contact fields; the list is cached until
+                // SetService chooses the next service, so Service must be set before the first read.
                 if (Service.Kind == ServiceKind.Job)
                     return _galsaliaContactFields ??
                            (_galsaliaContactFields = CoreServices.Instance.SettingsService.GetGalsaLiaJobFields());
@@ -118,6 +118,7 @@ namespace IxsaLia.DataSync.ViewModel
                 if (syncServiceViewModel.ServiceType == service.Description && syncServiceViewModel.ServiceKind == service.Kind)
                     Service = service;
             }
+            _galsaliaContactFields = null;
 
             // Leaves the identifier field untouched when the stored name is null.
             if (syncServiceViewModel.ContactIdentifierFieldName != null)
