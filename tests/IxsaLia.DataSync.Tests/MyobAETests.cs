@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Data.Entity.Core.Mapping;
+using System.Data.Entity.Core.Metadata.Edm;
 using System.Globalization;
+using System.Xml;
 using IxsaLia.DataSync.MYOBAE;
+using IxsaLia.DataSync.MYOBAE.Models;
 using IxsaLia.DataSync.MYOBAE.Settings;
 using Xunit;
 
@@ -28,6 +33,28 @@ namespace IxsaLia.DataSync.Tests
             Assert.EndsWith("EF.FieldName = '{0}' AND EC.ContactID = {1}", Helpers.GetMyobAERequest(QueryName.GetExtraFieldByContactId, null));
             Assert.Throws<FormatException>(() => Helpers.GetMyobAERequest(QueryName.GetExtraFieldByContactId, "TFN"));
             Assert.Equal(string.Empty, Helpers.GetMyobAERequest((QueryName)99));
+        }
+
+        [Fact]
+        public void ShippedModelMapsOntoTheEntityClasses()
+        {
+            var assembly = typeof(VPMSEREntities).Assembly;
+            XmlReader Read(string part) => XmlReader.Create(assembly.GetManifestResourceStream("Models.VPMSER." + part));
+            var edm = new EdmItemCollection(new[] { Read("csdl") });
+            var store = new StoreItemCollection(new[] { Read("ssdl") });
+            var mapping = new StorageMappingItemCollection(edm, store, new[] { Read("msl") });
+
+            var errors = new List<EdmSchemaError>();
+            Assert.NotEmpty(mapping.GenerateViews(errors));
+            Assert.Empty(errors);
+            foreach (var entity in edm.GetItems<EntityType>())
+            {
+                var type = assembly.GetType(typeof(VPMSEREntities).Namespace + "." + entity.Name, true);
+                foreach (var member in entity.Members)
+                {
+                    Assert.True(type.GetProperty(member.Name) != null, entity.Name + "." + member.Name);
+                }
+            }
         }
 
         [Theory]
