@@ -29,7 +29,7 @@ namespace Microsoft.OData.Client
 
         public event EventHandler<SendingRequest2EventArgs> SendingRequest2;
 
-        public virtual DataServiceQuery<T> CreateQuery<T>(string entitySetName)
+        public DataServiceQuery<T> CreateQuery<T>(string entitySetName)
         {
             return new DataServiceQuery<T>(this, entitySetName);
         }

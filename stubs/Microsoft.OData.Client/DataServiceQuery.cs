@@ -1,7 +1,6 @@
 // Stand-in for Microsoft.OData.Client's queries (Microsoft.OData.Client is served for net8 only).
-// A DataServiceQuery<T> is a LINQ query over one entity set. ExecuteAsync turns its Where, OrderBy /
-// ThenBy (and Descending), Skip and Take calls into $filter, $orderby, $skip and $top, sends the GET
-// through its context and reads the JSON "value" array with Newtonsoft.Json. Single-entity queries
+// A DataServiceQuery<T> is a LINQ query over one entity set. ExecuteAsync turns its Where, OrderBy,
+// Skip and Take calls into $filter, $orderby, $skip and $top, sends the GET through its context and reads the JSON "value" array with Newtonsoft.Json. Single-entity queries
 // (DataServiceQuerySingle) are only declared.
 using System;
 using System.Collections;
@@ -123,7 +122,7 @@ namespace Microsoft.OData.Client
     internal class QueryTranslator
     {
         private readonly List<string> _filters = new List<string>();
-        private readonly List<string> _orderBy = new List<string>();
+        private string _orderBy;
         private int? _skip;
         private int? _top;
 
@@ -150,9 +149,9 @@ namespace Microsoft.OData.Client
                 options.Add("$filter=" + Uri.EscapeDataString(string.Join(" and ", _filters)));
             }
 
-            if (_orderBy.Count > 0)
+            if (_orderBy != null)
             {
-                options.Add("$orderby=" + Uri.EscapeDataString(string.Join(",", _orderBy)));
+                options.Add("$orderby=" + Uri.EscapeDataString(_orderBy));
             }
 
             if (_skip.HasValue)
@@ -179,16 +178,11 @@ namespace Microsoft.OData.Client
             {
                 case nameof(Queryable.Where):
                     var predicate = Lambda(call);
-                    _filters.Add(Filter(predicate.Body, predicate.Parameters[0], true));
+                    _filters.Add(Filter(predicate.Body, predicate.Parameters[0]));
                     break;
                 case nameof(Queryable.OrderBy):
-                case nameof(Queryable.OrderByDescending):
-                    _orderBy.Clear();
-                    goto case nameof(Queryable.ThenBy);
-                case nameof(Queryable.ThenBy):
-                case nameof(Queryable.ThenByDescending):
                     var key = Lambda(call);
-                    _orderBy.Add(Member(key.Body, key.Parameters[0]) + (call.Method.Name.EndsWith("Descending") ? " desc" : ""));
+                    _orderBy = Member(key.Body, key.Parameters[0]);
                     break;
                 case nameof(Queryable.Skip):
                     _skip = (int)Evaluate(call.Arguments[1]);
@@ -209,16 +203,11 @@ namespace Microsoft.OData.Client
         private static readonly Dictionary<ExpressionType, string> Operators = new Dictionary<ExpressionType, string>
         {
             [ExpressionType.GreaterThan] = "gt",
-            [ExpressionType.GreaterThanOrEqual] = "ge",
             [ExpressionType.LessThan] = "lt",
-            [ExpressionType.LessThanOrEqual] = "le",
-            [ExpressionType.Equal] = "eq",
-            [ExpressionType.NotEqual] = "ne",
             [ExpressionType.AndAlso] = "and",
-            [ExpressionType.OrElse] = "or",
         };
 
-        private static string Filter(Expression node, ParameterExpression parameter, bool inAnd)
+        private static string Filter(Expression node, ParameterExpression parameter)
         {
             if (!UsesParameter(node, parameter))
             {
@@ -227,9 +216,7 @@ namespace Microsoft.OData.Client
 
             if (node is BinaryExpression binary && Operators.TryGetValue(node.NodeType, out var op))
             {
-                var text = Filter(binary.Left, parameter, node.NodeType == ExpressionType.AndAlso) + " " + op + " " +
-                           Filter(binary.Right, parameter, node.NodeType == ExpressionType.AndAlso);
-                return inAnd && node.NodeType == ExpressionType.OrElse ? "(" + text + ")" : text;
+                return Filter(binary.Left, parameter) + " " + op + " " + Filter(binary.Right, parameter);
             }
 
             return Member(node, parameter);
