@@ -1,7 +1,8 @@
 // Stand-in for Microsoft.OData.Client's queries (Microsoft.OData.Client is served for net8 only).
 // A DataServiceQuery<T> is a LINQ query over one entity set. ExecuteAsync turns its Where, OrderBy,
-// Skip and Take calls into $filter, $orderby, $skip and $top, sends the GET through its context and reads the JSON "value" array with Newtonsoft.Json. Single-entity queries
-// (DataServiceQuerySingle) are only declared.
+// Skip and Take calls into $filter, $orderby, $skip and $top, sends the GET through its context and
+// reads the JSON "value" array with Newtonsoft.Json. Single-entity queries (DataServiceQuerySingle)
+// are only declared.
 using System;
 using System.Collections;
 using System.Collections.Generic;
