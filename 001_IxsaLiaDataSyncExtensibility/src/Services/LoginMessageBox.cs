@@ -119,14 +119,19 @@ namespace IxsaLia.DataSync.Extensibility.Services
                 IXeroToken token;
                 try
                 {
-                    // Two waits are needed: the async result completes even when the callback
-                    // rejects an "error" redirect, so only _waiter proves that _context was set.
-                    // After an error redirect this blocks until the listener is stopped.
+                    // Two waits are needed: the async result can complete before the callback has
+                    // finished, so only _waiter proves the callback is done with _context.
+                    // _context stays null after Cancel, Destroy or an "error" redirect.
                     result.AsyncWaitHandle.WaitOne();
 
                     _waiter.WaitOne();
                     _waiter.Dispose();
                     _waiter = null;
+
+                    if (_context == null)
+                    {
+                        throw new Exception("Xero login was cancelled or returned an error.");
+                    }
 
                     // When config.State is set, a mismatched state throws instead of returning a
                     // code.
@@ -196,7 +201,7 @@ namespace IxsaLia.DataSync.Extensibility.Services
         /// <summary>
         /// Disposed or stopped listeners surface here as ObjectDisposedException or
         /// HttpListenerException after Cancel or Destroy; those are swallowed. An "error" redirect
-        /// throws inside this callback without setting _waiter.
+        /// is logged and leaves _context unset. _waiter is set on every path.
         /// </summary>
         private void GetContextCallBack(IAsyncResult result)
         {
@@ -207,12 +212,11 @@ namespace IxsaLia.DataSync.Extensibility.Services
 
                 if (context.Request.QueryString.AllKeys.Contains("error"))
                 {
-                    throw new Exception(context.Request.QueryString["error"] + System.Environment.NewLine + context.Request.QueryString["error_description"]);
+                    Log.Error("Login redirect returned an error: {Error} {ErrorDescription}", context.Request.QueryString["error"], context.Request.QueryString["error_description"]);
                 }
                 else
                 {
                     _context = context;
-                    _waiter.Set();
                 }
             }
             catch (ObjectDisposedException)
@@ -222,6 +226,14 @@ namespace IxsaLia.DataSync.Extensibility.Services
             catch (HttpListenerException)
             {
                 return;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, "Error while receiving the login redirect. " + ex.Message);
+            }
+            finally
+            {
+                _waiter?.Set();
             }
         }
 
