@@ -544,9 +544,8 @@ namespace IxsaLia.DataSync.IFirm
                 }
             }
 
-            // Any other policy error is rejected. A certificate with no errors at all also returns
-            // false here.
-            return false;
+            // Any other policy error is rejected. A certificate with no errors at all is accepted.
+            return sslPolicyErrors == SslPolicyErrors.None;
         }
 
         private async Task<string> GetNextContacts(ContactsSettings settings, string query, int page)
@@ -703,10 +702,10 @@ namespace IxsaLia.DataSync.IFirm
                                 // This spaces out calls to the service, and each contact also
                                 // triggers a group lookup.
                                 await Task.Delay(250);
-                                // GetContact returns null when its request fails, so the list can
-                                // hold null entries. UpdateManagerPartnerId later reads each
+                                // GetContact returns null when its request fails, so those results
+                                // are skipped. UpdateManagerPartnerId later reads each
                                 // entry's ManagerId.
-                                ifirmContacts.AddRange(await Task.WhenAll(taskChunk));
+                                ifirmContacts.AddRange((await Task.WhenAll(taskChunk)).Where(c => c != null));
                             }
 
                             page++;
