@@ -258,7 +258,7 @@ namespace IxsaLia.DataSync.MYOBAE
         {
             bool success = await GetContactList(serviceId, limitResultsForPreview, Progress, forceFullRefresh);
 
-            if (success == false || MappedFields == null)
+            if (success == false || mappedFields == null)
             {
                 return false;
             }
