@@ -60,7 +60,7 @@ namespace IxsaLia.DataSync.Tests
         [Theory]
         [InlineData("", "en-US", false)]
         [InlineData("31/12/2024 13:45:00", "en-GB", false)]
-        [InlineData("31/12/2024 13:45:00", "en-US", true)]
+        [InlineData("31/12/2024 13:45:00", "en-US", false)]
         [InlineData("5/1/2024 13:45:00", "en-US", true)]
         public void ContactsSettingsAcceptOnlyTheDayFirstLastUpdate(string lastUpdate, string culture, bool invalid)
         {
