@@ -44,11 +44,12 @@ namespace IxsaLia.DataSync.WorkflowMax.Settings
                 {
                     result = !DateTime.TryParseExact(this.LastUpdate, "yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out var dt);
                     // Exact match failed; fall back to lenient parsing.
-                    if (!result)
+                    if (result)
                     {
                         // Convert.ToDateTime throws FormatException on unparseable text, and the
                         // catch marks it invalid.
                         dt = Convert.ToDateTime(this.LastUpdate);
+                        result = false;
                     }
                 }
                 catch
