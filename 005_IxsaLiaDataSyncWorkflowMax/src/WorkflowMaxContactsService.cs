@@ -294,7 +294,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
 
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(WorkflowMaxClientResponse));
                 try {
-                    using (MemoryStream stream = new MemoryStream(Encoding.ASCII.GetBytes(clientsXml))) {
+                    using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(clientsXml))) {
                         using (XmlReader reader = XmlReader.Create(stream)) {
                             WorkflowMaxClientResponse clientResponse = (WorkflowMaxClientResponse)xmlSerializer.Deserialize(reader);
                             int fetchedClientCount = clientResponse.Clients.Count();
