@@ -18,7 +18,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
             Tenants = tenants;
             // The ComboBox binds to Tenants through this context, so Tenants is set first.
             DataContext = this;
-            ComboBoxTenantSelect.SelectedItem = ComboBoxTenantSelect.SelectedIndex = 0;
+            ComboBoxTenantSelect.SelectedIndex = 0;
         }
         private void Ok_Click(object sender, RoutedEventArgs e)
         {
