@@ -264,7 +264,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
       // The timestamp is taken before the request is sent, so records changed while the fetch runs
       // are picked up again on the next sync rather than missed. It is local time in the
       // XpmDateFormatUTC pattern, and GetDateFilter converts it to UTC when building the query.
-      string dateTimeBeforeSearch = DateTime.Now.ToString(XpmDateFormatUTC);
+      string dateTimeBeforeSearch = DateTime.Now.ToString(XpmDateFormatUTC, CultureInfo.InvariantCulture);
 
       string dateFilter = string.Empty;
       // Incremental filtering is skipped when there is no previous sync, when it is turned off in
@@ -297,7 +297,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
         XpmClientResponse xpmClientResponse;
         try
         {
-          using (MemoryStream memoryStream = new MemoryStream(Encoding.ASCII.GetBytes(xml)))
+          using (MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
           {
             using (XmlReader xmlReader = XmlReader.Create(memoryStream))
             {
@@ -716,7 +716,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
       {
         XmlSerializer serializer = new XmlSerializer(typeof(XpmCustomFieldDefinitionResponse));
 
-        using (MemoryStream memoryStream = new MemoryStream(Encoding.ASCII.GetBytes(response.XmlDocument.OuterXml)))
+        using (MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(response.XmlDocument.OuterXml)))
         {
           using (XmlReader xmlReader = XmlReader.Create(memoryStream))
           {
@@ -744,7 +744,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
       {
         XmlSerializer serializer = new XmlSerializer(typeof(XpmCustomFieldValueResponse));
 
-        using (MemoryStream memoryStream = new MemoryStream(Encoding.ASCII.GetBytes(response.XmlDocument.OuterXml)))
+        using (MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(response.XmlDocument.OuterXml)))
         {
           using (XmlReader xmlReader = XmlReader.Create(memoryStream))
           {
