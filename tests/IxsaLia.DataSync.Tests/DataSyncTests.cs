@@ -192,6 +192,49 @@ namespace IxsaLia.DataSync.Tests
         }
 
         [Fact]
+        public void AuthClientGetsANewTokenOnceTheOldOneHasExpired()
+        {
+            var url = FreeLoopbackUrl();
+            var authority = url.TrimEnd('/');
+            typeof(AuthClient).GetField("IdentityServer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, authority);
+            var cached = typeof(AuthClient).GetProperty("AccessToken", BindingFlags.NonPublic | BindingFlags.Static);
+            cached.SetValue(null, null);
+            try
+            {
+                using (var listener = new HttpListener())
+                {
+                    listener.Prefixes.Add(url);
+                    listener.Start();
+                    var issued = 0;
+                    Task.Run(() =>
+                    {
+                        while (listener.IsListening)
+                        {
+                            var context = listener.GetContext();
+                            var path = context.Request.Url.AbsolutePath;
+                            // Each token comes with no lifetime left, as a token has once its
+                            // hour is up.
+                            var reply = path == "/.well-known/openid-configuration"
+                                ? $"{{\"issuer\":\"{authority}\",\"jwks_uri\":\"{authority}/jwks\",\"token_endpoint\":\"{authority}/token\"}}"
+                                : path == "/jwks" ? "{\"keys\":[]}" : $"{{\"access_token\":\"tok-{++issued}\",\"token_type\":\"Bearer\",\"expires_in\":0}}";
+                            var bytes = Encoding.UTF8.GetBytes(reply);
+                            context.Response.ContentType = "application/json";
+                            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                            context.Response.Close();
+                        }
+                    });
+
+                    Assert.Equal("tok-1", AuthClient.GetToken().GetAwaiter().GetResult());
+                    Assert.Equal("tok-2", AuthClient.GetToken().GetAwaiter().GetResult());
+                }
+            }
+            finally
+            {
+                cached.SetValue(null, null);
+            }
+        }
+
+        [Fact]
         public void ResultLogRaisesChangeWhenResultsAreSet()
         {
             var viewModel = new ContactRefreshResultLogViewModel();

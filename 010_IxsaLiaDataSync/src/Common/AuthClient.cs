@@ -17,14 +17,15 @@ namespace IxsaLia.DataSync.Common
         private static readonly string ClientId = ConfigurationManager.AppSettings["ClientId"];
         private static readonly string ClientSecret = ConfigurationManager.AppSettings["ClientSecret"];
         private static string AccessToken { get; set; }
+        private static DateTime AccessTokenExpiry { get; set; }
 
         /// <summary>
-        /// After the first success the token is kept for the life of the process. A failed request
+        /// After a success the token is kept until it expires. A failed request
         /// stores nothing, so the next call tries again.
         /// </summary>
         public static async Task<string> GetToken()
         {
-            if (AccessToken != null)
+            if (AccessToken != null && DateTime.UtcNow < AccessTokenExpiry)
             {
                 return AccessToken;
             }
@@ -47,6 +48,7 @@ namespace IxsaLia.DataSync.Common
             }
 
             AccessToken = tokenResponse.AccessToken;
+            AccessTokenExpiry = DateTime.UtcNow.AddSeconds(tokenResponse.ExpiresIn);
 
             return AccessToken;
         }
