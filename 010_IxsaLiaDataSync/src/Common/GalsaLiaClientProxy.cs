@@ -326,11 +326,10 @@ namespace IxsaLia.DataSync.Common
             try
             {
                 // Unlike the other calls, this one uses the "/v2/" base path instead of
-                // BaseRestUrl. It returns true whenever no exception escapes, and
-                // ExecuteRestMethod catches its own errors and returns an empty string, so a
-                // failed request can still report true.
+                // BaseRestUrl. ExecuteRestMethod catches its own errors and returns an empty
+                // string, which is reported as false.
                 var httpResponse = ExecuteRestMethod("Sync/ServiceSetting", HttpMethod.Put, body: JsonConvert.SerializeObject(jObject), baseRestUrl: "/v2/");
-                return true;
+                return !string.IsNullOrEmpty(httpResponse);
             }
             catch (Exception e)
             {
@@ -344,7 +343,7 @@ namespace IxsaLia.DataSync.Common
 
         /// <summary>
         /// Returns the "result" token when the response body has one, otherwise the raw body. It
-        /// returns "True" for a successful empty body, and an empty string after any failure.
+        /// returns "true" for a successful empty body, and an empty string after any failure.
         /// </summary>
         private static string ExecuteRestMethod(string endpoint, HttpMethod method, string body = "", Dictionary<string, string> parameters = null, bool suppressError = false, string baseRestUrl = BaseRestUrl)
         {
@@ -395,7 +394,7 @@ namespace IxsaLia.DataSync.Common
 
                 if (string.IsNullOrEmpty(httpResponseData))
                 {
-                    return httpResponse.IsSuccessStatusCode.ToString();
+                    return httpResponse.IsSuccessStatusCode.ToString().ToLower();
                 }
 
                 //Get actual data from result
