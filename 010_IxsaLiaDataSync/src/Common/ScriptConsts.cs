@@ -13,8 +13,8 @@ using Newtonsoft.Json.Linq;
 using IxsaLia.DataSync.ContactUpdater;";
         /// <summary>
         /// Format template: braces are doubled so string.Format keeps them, and {1} takes the
-        /// per-contact loop body. GetFirstWord returns empty when the input has no space, so "Ann"
-        /// gives "" and "Ann Lee" gives "Ann". GetInitials reads i[0] of every split part, so a
+        /// per-contact loop body. GetFirstWord returns the whole input when it has no space, so "Ann"
+        /// gives "Ann" and "Ann Lee" gives "Ann". GetInitials reads i[0] of every split part, so a
         /// double space or an empty name throws.
         /// </summary>
         internal const string BaseStart = @"public class Script
@@ -34,7 +34,7 @@ using IxsaLia.DataSync.ContactUpdater;";
                 return input.Substring(0, i);
             }}
         }}
-        return string.Empty;
+        return input;
     }}
 
     public string GetLastWord(string Value)
