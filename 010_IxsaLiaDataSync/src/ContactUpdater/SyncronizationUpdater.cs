@@ -30,6 +30,8 @@ namespace IxsaLia.DataSync.ContactUpdater
 
         private MappedFields _mappedFields;
 
+        private bool _parseFailed;
+
         public IGalsaLiaDataService GalsaLiaService => IxsaLia.DataSync.Common.CoreServices.Instance.GalsaLiaDataService;
 
         public IMessageDialogService MessageDialogService => IxsaLia.DataSync.Common.CoreServices.Instance.MessageDialogService;
@@ -105,7 +107,7 @@ public class Script
                 return input.Substring(0, i);
             }}
         }}
-        return string.Empty;
+        return input;
     }}
 
     public string GetLastWord(string Value)
@@ -116,7 +118,7 @@ public class Script
     public string GetInitials(string Value)
     {{
         string Initials = string.Empty;
-        Value.Split(' ').ToList().ForEach(i => Initials = Initials + i[0]);
+        Value.Split(' ').Where(w => w.Length > 0).ToList().ForEach(i => Initials = Initials + i[0]);
         return Initials;
     }}
 
@@ -164,6 +166,7 @@ public class Script
             catch (Exception ex)
             {
                 Log.Error(ex, "Failed to parse results to field mappings");
+                this._parseFailed = true;
                 MessageDialogService.InvokeShow( "Error occurred while parsing results", "Parsing Script Error", MessageBoxButton.OK, MessageBoxImage.Asterisk, MessageBoxResult.OK);
                 return new JObject();
             }
@@ -190,6 +193,7 @@ public class Script
                             }));
                         }
                         _mappedFields = LoadFieldMappings(syncService.ServiceID);
+                        this._parseFailed = false;
                         service.MappedFields = _mappedFields;
 
                         ServiceSetting lastUpdateSetting = service.GetSetting("LastUpdate");
@@ -271,7 +275,11 @@ public class Script
                             }
                         }
 
-                        if (SettingsAccess.ConnectToHub)
+                        if (this._parseFailed)
+                        {
+                            UpdateRefreshToken(syncService.ServiceID, service, lastUpdateSetting);
+                        }
+                        else if (SettingsAccess.ConnectToHub)
                         {
                             ServiceSetting lastUpdateSetting1;
                             lastUpdateSetting1 = service.GetSetting("LastUpdate");
@@ -359,15 +367,15 @@ public class Script
             }
             else if (GalsaLiaContactField.DataType.Contains("INTEGER") || GalsaLiaContactField.DataType.Contains("SMALLINT") || GalsaLiaContactField.DataType.Contains("INT64"))
             {
-                return Convert.ToInt64(Value);
+                return string.IsNullOrEmpty(Value) ? (object)DBNull.Value : Convert.ToInt64(Value);
             }
             else if (GalsaLiaContactField.DataType.Contains("DOUBLE") || GalsaLiaContactField.DataType.Contains("FLOAT"))
             {
-                return Convert.ToDouble(Value);
+                return string.IsNullOrEmpty(Value) ? (object)DBNull.Value : Convert.ToDouble(Value);
             }
             else if (GalsaLiaContactField.DataType.Contains("DATE") || GalsaLiaContactField.DataType.Contains("TIME") || GalsaLiaContactField.DataType.Contains("TIMESTAMP"))
             {
-                return Convert.ToDateTime(Value);
+                return string.IsNullOrEmpty(Value) ? (object)DBNull.Value : Convert.ToDateTime(Value);
             }
             else
             {
