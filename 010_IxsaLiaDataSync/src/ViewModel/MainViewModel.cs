@@ -51,7 +51,16 @@ namespace IxsaLia.DataSync.ViewModel
             Messenger.Default.Send(new GenericMessage<string>("LOADING SERVICES"), ViewModelMessages.UpdateStatus);
             System.Threading.Tasks.Task.Factory.StartNew(new Action(() =>
             {
-                var services = GalsaLiaClientProxy.GetServices();
+                SynchronizationServices services = null;
+                string status = "READY";
+                try
+                {
+                    services = GalsaLiaClientProxy.GetServices();
+                }
+                catch (Exception ex)
+                {
+                    status = "ERROR LOADING SERVICES: " + ex.Message;
+                }
                 // Dispatcher can be null during shutdown; the result is then dropped and the
                 // commands stay disabled.
                 if (Application.Current.Dispatcher != null)
@@ -59,7 +68,7 @@ namespace IxsaLia.DataSync.ViewModel
                     Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                     {
                         Services = services;
-                        Messenger.Default.Send(new GenericMessage<string>("READY"), ViewModelMessages.UpdateStatus);
+                        Messenger.Default.Send(new GenericMessage<string>(status), ViewModelMessages.UpdateStatus);
                         _canContactRefresh = true;
                         _canShowSettings = true;
                         _canAddService = true;
