@@ -642,7 +642,7 @@ namespace IxsaLia.DataSync.IFirm
             // during this run. The format is dd/MM/yyyy HH:mm:ss in local time, which the parse
             // above expects.
             var dateTimeBeforeiFirmSearch =
-                DateTime.Now.ToString(iFirmDateFormat);
+                DateTime.Now.ToString(iFirmDateFormat, CultureInfo.InvariantCulture);
 
             SetupAndClearLog(_logFile);
 

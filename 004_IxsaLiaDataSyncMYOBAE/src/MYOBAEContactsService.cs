@@ -326,7 +326,7 @@ namespace IxsaLia.DataSync.MYOBAE
             string customQuery = lastUpdateDateTimeString != string.Empty ? "WHERE CT.ContactLastModified >= '" + lastUpdateDateTimeString + "'" : "";
             // Taken before the query runs. Rows changed during the fetch then fall at or after the
             // next cutoff, because the comparison is >=.
-            string dateTimeBeforeMyobAESearch = DateTime.Now.ToString(MYOBAEDateFormat);
+            string dateTimeBeforeMyobAESearch = DateTime.Now.ToString(MYOBAEDateFormat, CultureInfo.InvariantCulture);
             
             SetupAndClearLog(_logFile);
 

@@ -267,7 +267,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
             // Captured before the request is sent and saved as LastUpdate only after a successful
             // run, so records changed while the fetch is in flight are picked up again next time.
             // It is local time in a format with no zone, which is why parsing below assumes local.
-            string dateTimeBeforeSearch = DateTime.Now.ToString(WFMDateFormatUTC);
+            string dateTimeBeforeSearch = DateTime.Now.ToString(WFMDateFormatUTC, CultureInfo.InvariantCulture);
             string dateFilter = string.Empty;
             // The modified-since filter applies only when a previous run time exists, the user has
             // not disabled it and no full refresh was forced. Otherwise every client is fetched.
