@@ -271,9 +271,8 @@ namespace IxsaLia.DataSync.WorkflowMax
                 }
 
                 var useWorkflowMaxCustomFieldDefinitions = false;
-                // The MappedFields getter throws rather than return null, so this check never
-                // skips the loop. If no mappings were ever set, DoRefresh throws here.
-                if (MappedFields != null)
+                // The MappedFields getter throws rather than return null, so the field is checked.
+                if (_mappedFields != null)
                     foreach (var mappedField in MappedFields)
                         foreach (var htmlField in ThirdPartyFields)
                         {
