@@ -645,7 +645,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
 
             if (data?.XmlDocument != null && data.Success) {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(WorkflowMaxCustomFieldDefinitionResponse));
-                using (MemoryStream stream = new MemoryStream(Encoding.ASCII.GetBytes(data.XmlDocument.OuterXml))) {
+                using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(data.XmlDocument.OuterXml))) {
                     using (XmlReader reader = XmlReader.Create(stream)) {
                         WorkflowMaxCustomFieldDefinitionResponse fieldResponse = (WorkflowMaxCustomFieldDefinitionResponse)xmlSerializer.Deserialize(reader);
                         _customFieldDefinitions = fieldResponse.CustomFieldDefinitions;
@@ -664,7 +664,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
 
             if (data?.XmlDocument != null && data.Success) {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(WorkflowMaxCustomFieldValueResponse));
-                using (MemoryStream stream = new MemoryStream(Encoding.ASCII.GetBytes(data.XmlDocument.OuterXml))) {
+                using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(data.XmlDocument.OuterXml))) {
                     using (XmlReader reader = XmlReader.Create(stream)) {
                         WorkflowMaxCustomFieldValueResponse fieldResponse = (WorkflowMaxCustomFieldValueResponse)xmlSerializer.Deserialize(reader);
                         return fieldResponse.CustomFields;

@@ -255,9 +255,8 @@ namespace IxsaLia.DataSync.WorkflowMax
 
                 var ser = new XmlSerializer(typeof(WorkflowMaxJobResponse));
 
-                // The XML is turned back into bytes with ASCII, so any character outside ASCII
-                // becomes '?' before it is deserialized.
-                using (var memstream = new MemoryStream(Encoding.ASCII.GetBytes(response.XmlDocument.OuterXml)))
+                // The XML is turned back into UTF-8 bytes, so characters outside ASCII survive.
+                using (var memstream = new MemoryStream(Encoding.UTF8.GetBytes(response.XmlDocument.OuterXml)))
                 {
                     using (var xmlreader = XmlReader.Create(memstream))
                     {
@@ -445,7 +444,7 @@ namespace IxsaLia.DataSync.WorkflowMax
 
                 var ser = new XmlSerializer(typeof(WorkflowMaxCustomFieldDefinitionResponse));
 
-                using (var memstream = new MemoryStream(Encoding.ASCII.GetBytes(response.XmlDocument.OuterXml)))
+                using (var memstream = new MemoryStream(Encoding.UTF8.GetBytes(response.XmlDocument.OuterXml)))
                 {
                     using (var xmlreader = XmlReader.Create(memstream))
                     {
@@ -472,7 +471,7 @@ namespace IxsaLia.DataSync.WorkflowMax
             {
                 var ser = new XmlSerializer(typeof(WorkflowMaxCustomFieldValueResponse));
 
-                using (var memstream = new MemoryStream(Encoding.ASCII.GetBytes(response.XmlDocument.OuterXml)))
+                using (var memstream = new MemoryStream(Encoding.UTF8.GetBytes(response.XmlDocument.OuterXml)))
                 {
                     using (var xmlreader = XmlReader.Create(memstream))
                     {

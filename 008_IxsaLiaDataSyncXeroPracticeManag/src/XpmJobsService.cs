@@ -214,7 +214,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
 
                 var xpmResponseSerializer = new System.Xml.Serialization.XmlSerializer(typeof(XpmResponse));
 
-                using (var ms = new MemoryStream(Encoding.ASCII.GetBytes(result.XmlDocument.OuterXml)))
+                using (var ms = new MemoryStream(Encoding.UTF8.GetBytes(result.XmlDocument.OuterXml)))
                 using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(ms))
                 {
                     var xpmResponse = (XpmResponse)xpmResponseSerializer.Deserialize(reader);
@@ -399,7 +399,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
 
                 var xpmCustomFieldDefinitionSerializer = new System.Xml.Serialization.XmlSerializer(typeof(XpmCustomFieldDefinitionResponse));
 
-                using (var ms = new MemoryStream(Encoding.ASCII.GetBytes(result.XmlDocument.OuterXml)))
+                using (var ms = new MemoryStream(Encoding.UTF8.GetBytes(result.XmlDocument.OuterXml)))
                 using (XmlReader reader = XmlReader.Create(ms))
                 {
                     var xpmCustomFieldDefinitionResponse = (XpmCustomFieldDefinitionResponse)xpmCustomFieldDefinitionSerializer.Deserialize(reader);
@@ -424,7 +424,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
             {
                 var xpmCustomFieldSerializer = new System.Xml.Serialization.XmlSerializer(typeof(XpmCustomFieldValueResponse));
 
-                using (var ms = new MemoryStream(Encoding.ASCII.GetBytes(result.XmlDocument.OuterXml)))
+                using (var ms = new MemoryStream(Encoding.UTF8.GetBytes(result.XmlDocument.OuterXml)))
                 using (XmlReader reader = XmlReader.Create(ms))
                 {
                     var xpmCustomFieldResponse = (XpmCustomFieldValueResponse)xpmCustomFieldSerializer.Deserialize(reader);

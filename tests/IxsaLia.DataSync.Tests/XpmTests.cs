@@ -44,12 +44,12 @@ namespace IxsaLia.DataSync.Tests
 
         public void Dispose() => _listener.Close();
 
-        /// <summary>Deserialises a reply as the services do: ASCII bytes of the document's XML.</summary>
+        /// <summary>Deserialises a reply as the services do: UTF-8 bytes of the document's XML.</summary>
         public static T Parse<T>(string xml)
         {
             var doc = new XmlDocument();
             doc.LoadXml(xml);
-            using (var ms = new MemoryStream(Encoding.ASCII.GetBytes(doc.OuterXml)))
+            using (var ms = new MemoryStream(Encoding.UTF8.GetBytes(doc.OuterXml)))
             using (var reader = XmlReader.Create(ms))
                 return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
         }
