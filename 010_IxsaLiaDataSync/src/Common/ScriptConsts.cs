@@ -14,8 +14,8 @@ using IxsaLia.DataSync.ContactUpdater;";
         /// <summary>
         /// Format template: braces are doubled so string.Format keeps them, and {1} takes the
         /// per-contact loop body. GetFirstWord returns the whole input when it has no space, so "Ann"
-        /// gives "Ann" and "Ann Lee" gives "Ann". GetInitials reads i[0] of every split part, so a
-        /// double space or an empty name throws.
+        /// gives "Ann" and "Ann Lee" gives "Ann". GetInitials skips empty split parts, so a double
+        /// space or an empty name gives no letter for them.
         /// </summary>
         internal const string BaseStart = @"public class Script
 {{
@@ -45,7 +45,7 @@ using IxsaLia.DataSync.ContactUpdater;";
     public string GetInitials(string Value)
     {{
         string Initials = string.Empty;
-        Value.Split(' ').ToList().ForEach(i => Initials = Initials + i[0]);
+        Value.Split(' ').Where(w => w.Length > 0).ToList().ForEach(i => Initials = Initials + i[0]);
         return Initials;
     }}
 
@@ -91,7 +91,7 @@ using IxsaLia.DataSync.ContactUpdater;";
              return input.Substring(0, i);
          }}
      }}
-     return string.Empty;
+     return input;
  }}
 
  public string GetLastWord(string Value)
@@ -102,7 +102,7 @@ using IxsaLia.DataSync.ContactUpdater;";
  public string GetInitials(string Value)
  {{
      string Initials = string.Empty;        
-     Value.Split(' ').ToList().ForEach(i => Initials = Initials + i[0]);
+     Value.Split(' ').Where(w => w.Length > 0).ToList().ForEach(i => Initials = Initials + i[0]);
      return Initials;
  }}
 
