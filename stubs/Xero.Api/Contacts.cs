@@ -1,4 +1,4 @@
-// Stand-in for Xero.Api's contacts endpoint and contact model: only what 007 calls.
+// Stand-in for Xero.Api's contacts endpoint and contact model: only what IxsaLia.DataSync.XeroExtensions calls.
 using System;
 using System.Collections.Generic;
 using Xero.Api.Core.Model;

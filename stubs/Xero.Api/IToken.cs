@@ -1,4 +1,4 @@
-// Stand-in for Xero.Api's token interface: only the expiry 007 reads.
+// Stand-in for Xero.Api's token interface: only the expiry IxsaLia.DataSync.XeroExtensions reads.
 using System;
 
 namespace Xero.Api.Infrastructure.Interfaces
