@@ -260,8 +260,8 @@ namespace IxsaLia.DataSync.IFirm
             {
                 try
                 {
-                    var o = JObject.Parse(response);
-                    ifirmUsers = o["users"].ToObject<List<User>>();
+                    var usersReply = JObject.Parse(response);
+                    ifirmUsers = usersReply["users"].ToObject<List<User>>();
 
                     SetReplicatedFieldValues();
                 }
@@ -486,11 +486,11 @@ namespace IxsaLia.DataSync.IFirm
                     // The API v7 requires a client code in the URL address now so we do a search first and get the correct
                     // downstream application client ID.
 
-                    dynamic j = JObject.Parse(message);
+                    dynamic searchResult = JObject.Parse(message);
                     // Only the first search hit is used. An empty contacts array throws here and
                     // is caught, which leaves the result null.
-                    JObject p = j["contacts"][0];
-                    contact = await GetContact(p.ToObject<ContactIdDto>());
+                    JObject firstHit = searchResult["contacts"][0];
+                    contact = await GetContact(firstHit.ToObject<ContactIdDto>());
                 }
                 catch (Exception ex)
                 {
@@ -578,9 +578,9 @@ namespace IxsaLia.DataSync.IFirm
 
         private async Task<Contact> GetContactWithGroupName(Contact contact)
         {
-            var guid = contact.Id.ToString();
+            var contactId = contact.Id.ToString();
 
-            var request = Helpers.GetiFirmRequest(iFirmSettings, MethodName.GetContactGroupByContactId, guid);
+            var request = Helpers.GetiFirmRequest(iFirmSettings, MethodName.GetContactGroupByContactId, contactId);
 
             var apiResult = await Helpers.PerformApiRequestAsync(coreServices, _httpClient, request);
             var message = apiResult.Item1;
@@ -838,24 +838,23 @@ namespace IxsaLia.DataSync.IFirm
                     continue;
                 }
 
-                var v = item.GetValue(ifirmContacts[index], null);
-                if (v == null)
+                var propertyValue = item.GetValue(ifirmContacts[index], null);
+                if (propertyValue == null)
                 {
                     return null;
                 }
 
-                if (!v.GetType().IsArray)
+                if (!propertyValue.GetType().IsArray)
                 {
                     // Strips the parent name so "CommunicationsEmail" is matched as "Email". The
                     // nested match is by prefix, so the first property whose name starts the
                     // remainder wins.
                     fieldName = fieldName.Replace(item.Name, "");
-                    foreach (var x in item.PropertyType.GetProperties())
+                    foreach (var nestedProperty in item.PropertyType.GetProperties())
                     {
-                        if (fieldName.StartsWith(x.Name))
+                        if (fieldName.StartsWith(nestedProperty.Name))
                         {
-                            v = x.GetValue(v, null);
-                            return v;
+                            return nestedProperty.GetValue(propertyValue, null);
                         }
                     }
                 }
@@ -863,15 +862,14 @@ namespace IxsaLia.DataSync.IFirm
                 {
                     // For array values, the first element with a property exactly matching the
                     // remainder supplies the value. Later elements are never read.
-                    foreach (var o in (Array)v)
+                    foreach (var element in (Array)propertyValue)
                     {
                         fieldName = fieldName.Replace(item.Name, "");
-                        foreach (var x in o.GetType().GetProperties())
+                        foreach (var elementProperty in element.GetType().GetProperties())
                         {
-                            if (fieldName == x.Name)
+                            if (fieldName == elementProperty.Name)
                             {
-                                var v1 = x.GetValue(o, null);
-                                return v1;
+                                return elementProperty.GetValue(element, null);
                             }
                         }
                     }
