@@ -96,9 +96,7 @@ namespace IxsaLia.DataSync.MYOBAE
         {
             get
             {
-                string value = "MYOB AE";
-
-                return value;
+                return "MYOB AE";
             }
         }
 
@@ -309,12 +307,12 @@ namespace IxsaLia.DataSync.MYOBAE
                     // The stored day-first format is tried first, then Convert.ToDateTime under
                     // the current culture. If both fail, a warning is logged and the refresh runs
                     // in full.
-                    if (!DateTime.TryParseExact(myobAESettings.LastUpdate, format: MYOBAEDateFormat, provider: CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out DateTime result_DateTime))
+                    if (!DateTime.TryParseExact(myobAESettings.LastUpdate, format: MYOBAEDateFormat, provider: CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out DateTime lastUpdateDate))
                     {
-                        result_DateTime = Convert.ToDateTime(myobAESettings.LastUpdate);
+                        lastUpdateDate = Convert.ToDateTime(myobAESettings.LastUpdate);
                     }
 
-                    lastUpdateDateTimeString = result_DateTime.ToString(MYOBAEDateFormatDB, provider: CultureInfo.InvariantCulture);
+                    lastUpdateDateTimeString = lastUpdateDate.ToString(MYOBAEDateFormatDB, provider: CultureInfo.InvariantCulture);
                 }
                 catch(Exception exception)
                 {
@@ -460,8 +458,7 @@ namespace IxsaLia.DataSync.MYOBAE
                             {
                                 if (fieldName == pInfo.Name)
                                 {
-                                    object obj = pInfo.GetValue(subdata, null);
-                                    return obj ?? throw new InvalidOperationException("[NullGuard] Return value of method 'System.Object IxsaLia.DataSync.MYOBAE.MYOBAEContactsService::GetFieldValue(System.Int32,System.String)' is null.");
+                                    return pInfo.GetValue(subdata, null) ?? throw new InvalidOperationException("[NullGuard] Return value of method 'System.Object IxsaLia.DataSync.MYOBAE.MYOBAEContactsService::GetFieldValue(System.Int32,System.String)' is null.");
 
                                 }
                             }
@@ -487,8 +484,8 @@ namespace IxsaLia.DataSync.MYOBAE
 
             myobAESettings.ConnectionString = settings.GetSettingValue(ConnectionString);
             myobAESettings.LastUpdate = settings.GetSettingValue(LastUpdate);
-            bool.TryParse(settings.GetSettingValue(DisableFilterByUncDate), out bool tmp);
-            myobAESettings.DisableFilterByUncDate = tmp;
+            bool.TryParse(settings.GetSettingValue(DisableFilterByUncDate), out bool disableFilterByUncDate);
+            myobAESettings.DisableFilterByUncDate = disableFilterByUncDate;
         }
 
         private void SetReplicatedFieldValues()
