@@ -12,8 +12,7 @@ namespace IxsaLia.DataSync.IFirm
     {
         /// <summary>
         /// A GET on ApiBaseUrl for the method; parameters[0] is the query (starting with "?") for
-        /// SearchContact and the contact id otherwise. The paths and header names are not in the
-        /// code: they are inferred.
+        /// SearchContact and the contact id otherwise.
         /// </summary>
         internal static HttpRequestMessage GetiFirmRequest(iFirmSettings settings, MethodName method, params object[] parameters)
         {
