@@ -281,36 +281,36 @@ public class Script
                         }
                         else if (SettingsAccess.ConnectToHub)
                         {
-                            ServiceSetting lastUpdateSetting1;
-                            lastUpdateSetting1 = service.GetSetting("LastUpdate");
-                            GalsaLiaClientProxy.UpdateServiceSetting(syncService.ServiceID, lastUpdateSetting1);
+                            ServiceSetting settingToSave;
+                            settingToSave = service.GetSetting("LastUpdate");
+                            GalsaLiaClientProxy.UpdateServiceSetting(syncService.ServiceID, settingToSave);
                             if (IsXeroService(service))
                             {
-                                lastUpdateSetting1 = service.GetSetting("RefreshToken");
-                                GalsaLiaClientProxy.UpdateServiceSetting(syncService.ServiceID, lastUpdateSetting1);
+                                settingToSave = service.GetSetting("RefreshToken");
+                                GalsaLiaClientProxy.UpdateServiceSetting(syncService.ServiceID, settingToSave);
                                 Log.Verbose("Saving new refresh token to db");
                                 SyncTokenAcrossXeroServices(service.GetSettings, syncService.ServiceID, services);
                             }
                         }
                         else
                         {
-                            ServiceSettings lastUpdateSetting1 = service.GetSettings;
-                            GalsaLiaClientProxy.UpdateServiceSettings(syncService.ServiceID, lastUpdateSetting1);
+                            ServiceSettings serviceSettings = service.GetSettings;
+                            GalsaLiaClientProxy.UpdateServiceSettings(syncService.ServiceID, serviceSettings);
                             if (IsXeroService(service))
                             {
                                 Log.Verbose("Saving new refresh token to db");
-                                SyncTokenAcrossXeroServices(lastUpdateSetting1, syncService.ServiceID, services);
+                                SyncTokenAcrossXeroServices(serviceSettings, syncService.ServiceID, services);
                             }
                         }
                         try
                         {
-                            string strLogFileName = BaseDirectory + @"Logging\";
-                            Directory.CreateDirectory(strLogFileName);
-                            using (StreamWriter outputFile = new StreamWriter(strLogFileName + "GalsaLiaSync_" + syncService.ServiceName + ".json"))
+                            string logDirectory = BaseDirectory + @"Logging\";
+                            Directory.CreateDirectory(logDirectory);
+                            using (StreamWriter outputFile = new StreamWriter(logDirectory + "GalsaLiaSync_" + syncService.ServiceName + ".json"))
                             {
                                 outputFile.Write(GalsaLiaServiceData);
                             }
-                            using (StreamWriter outputFile = new StreamWriter(strLogFileName + "GalsaLiaSyncResult_" + syncService.ServiceName + ".json"))
+                            using (StreamWriter outputFile = new StreamWriter(logDirectory + "GalsaLiaSyncResult_" + syncService.ServiceName + ".json"))
                             {
                                 outputFile.Write(JsonConvert.SerializeObject(ContactRefreshResultList, Formatting.None,
                                     new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }));
@@ -422,20 +422,20 @@ public class Script
                 SynchronizationServices services = GalsaLiaClientProxy.GetServices();
                 if (SettingsAccess.ConnectToHub)
                 {
-                    ServiceSetting lastUpdateSetting1;
-                    lastUpdateSetting1 = service.GetSetting("RefreshToken");
-                    GalsaLiaClientProxy.UpdateServiceSetting(Id, lastUpdateSetting1);
+                    ServiceSetting refreshTokenSetting;
+                    refreshTokenSetting = service.GetSetting("RefreshToken");
+                    GalsaLiaClientProxy.UpdateServiceSetting(Id, refreshTokenSetting);
                     Log.Verbose("Saving new refresh token to db");
                     SyncTokenAcrossXeroServices(service.GetSettings, Id, services);
                 }
                 else
                 {
-                    ServiceSettings lastUpdateSetting1 = service.GetSettings;
-                    lastUpdateSetting1.Single(s => s.SettingName == "LastUpdate").SettingValue
+                    ServiceSettings serviceSettings = service.GetSettings;
+                    serviceSettings.Single(s => s.SettingName == "LastUpdate").SettingValue
                         = lastUpdateSetting.SettingValue;
-                    GalsaLiaClientProxy.UpdateServiceSettings(Id, lastUpdateSetting1);
+                    GalsaLiaClientProxy.UpdateServiceSettings(Id, serviceSettings);
                     Log.Verbose("Saving new refresh token to db");
-                    SyncTokenAcrossXeroServices(lastUpdateSetting1, Id, services);
+                    SyncTokenAcrossXeroServices(serviceSettings, Id, services);
                 }
             }
         }
