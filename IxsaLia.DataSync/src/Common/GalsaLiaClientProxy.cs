@@ -321,14 +321,14 @@ namespace IxsaLia.DataSync.Common
             {
                 throw new ArgumentNullException(nameof(setting), "[NullGuard] setting is null.");
             }
-            var jObject = new SynchronizationServiceSetting { ServiceId = serviceId, SettingName = setting.SettingName, SettingValue = setting.SettingValue, SettingBlob = setting.SettingBlob };
+            var synchronizationServiceSetting = new SynchronizationServiceSetting { ServiceId = serviceId, SettingName = setting.SettingName, SettingValue = setting.SettingValue, SettingBlob = setting.SettingBlob };
 
             try
             {
                 // Unlike the other calls, this one uses the "/v2/" base path instead of
                 // BaseRestUrl. ExecuteRestMethod catches its own errors and returns an empty
                 // string, which is reported as false.
-                var httpResponse = ExecuteRestMethod("Sync/ServiceSetting", HttpMethod.Put, body: JsonConvert.SerializeObject(jObject), baseRestUrl: "/v2/");
+                var httpResponse = ExecuteRestMethod("Sync/ServiceSetting", HttpMethod.Put, body: JsonConvert.SerializeObject(synchronizationServiceSetting), baseRestUrl: "/v2/");
                 return !string.IsNullOrEmpty(httpResponse);
             }
             catch (Exception e)
@@ -466,21 +466,21 @@ namespace IxsaLia.DataSync.Common
 
         private static string GetProxyHost()
         {
-            string message;
+            string proxyHost;
 
             if (SettingsAccess.ConnectToHub)
             {
-                message = ConfigurationManager.AppSettings["HNXApiUrl"];
+                proxyHost = ConfigurationManager.AppSettings["HNXApiUrl"];
             }
             else
             {
                 // Non-hub connections always use plain http to the DavServer host.
-                message = "http://" + SettingsAccess.DavServer;
+                proxyHost = "http://" + SettingsAccess.DavServer;
             }
 
-            Log.Debug("GetProxyHost is returning: " + message);
+            Log.Debug("GetProxyHost is returning: " + proxyHost);
 
-            return message;
+            return proxyHost;
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace IxsaLia.DataSync.Common
             }
 
             //Get actual data from result
-            return (T)(object)JsonConvert.DeserializeObject(dsResult[nameSpace].ToString(), typeof(T), new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
+            return (T)JsonConvert.DeserializeObject(dsResult[nameSpace].ToString(), typeof(T), new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
         }
 
         #endregion
