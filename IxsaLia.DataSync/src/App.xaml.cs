@@ -158,10 +158,10 @@ namespace IxsaLia.DataSync
             #endregion
             CoreServices.Instance.SilentMode = HasSilentModeSwitch(e.Args);
 
-            int.TryParse(ConfigurationManager.AppSettings["WorkFlowMaxCommitSize"], out int outputTarget);
+            int.TryParse(ConfigurationManager.AppSettings["WorkFlowMaxCommitSize"], out int commitSize);
             // A missing, non-numeric, zero or negative setting gives 250. For example "0" gives
             // 250 and "500" gives 500.
-            CoreServices.Instance.WorkFlowMaxCommitSize = outputTarget < 1 ? 250 : outputTarget;
+            CoreServices.Instance.WorkFlowMaxCommitSize = commitSize < 1 ? 250 : commitSize;
             Log.Debug("*************************************");
             Log.Debug("*************************************");
             Log.Debug("*************************************");

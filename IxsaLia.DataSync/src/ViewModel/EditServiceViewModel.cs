@@ -26,7 +26,7 @@ namespace IxsaLia.DataSync.ViewModel
 
         public EditServiceViewModel()
         {
-            OKCommand = new RelayCommand(SaveSettings, CanSaveSaveSettings);
+            OKCommand = new RelayCommand(SaveSettings, CanSaveSettings);
             CancelCommand = new RelayCommand(Cancel, CanCancel);
         }
 
@@ -159,7 +159,7 @@ namespace IxsaLia.DataSync.ViewModel
         /// A new service can always be saved; an existing one only once its plugin reports valid
         /// settings.
         /// </summary>
-        private bool CanSaveSaveSettings()
+        private bool CanSaveSettings()
         {
             bool valid = true;
             if (ServiceId != 0)

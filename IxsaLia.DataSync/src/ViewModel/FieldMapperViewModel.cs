@@ -69,7 +69,7 @@ namespace IxsaLia.DataSync.ViewModel
                     {
                         ServiceID = o.Service.ServiceID;
                         service.Id = ServiceID;
-                        var settings = service.GetSetting("LastUpdate");
+                        var lastUpdateSetting = service.GetSetting("LastUpdate");
                         // The refresh token is updated even if reading ThirdPartyFields throws,
                         // and the exception still propagates after that.
                         try
@@ -78,7 +78,7 @@ namespace IxsaLia.DataSync.ViewModel
                         }
                         finally
                         {
-                            SyncronizationUpdater.UpdateRefreshToken(o.Service.ServiceID, service, settings);
+                            SyncronizationUpdater.UpdateRefreshToken(o.Service.ServiceID, service, lastUpdateSetting);
                         }
                         LoadFieldMappings();
                         _service = service;

@@ -106,11 +106,11 @@ namespace IxsaLia.DataSync.ViewModel
         {
             // Removal goes ahead only on OK; Cancel or closing the dialog leaves the service in
             // place.
-            var fieldMapperMessage = CoreServices.Instance.MessageDialogService.InvokeShow(
+            var removalConfirmation = CoreServices.Instance.MessageDialogService.InvokeShow(
                 "Are you sure you want to remove " + ServiceName + "?", "Confirm Service Removal", 
                 MessageBoxButton.OKCancel, MessageBoxImage.Hand, MessageBoxResult.OK);
 
-            if (fieldMapperMessage == MessageBoxResult.OK)
+            if (removalConfirmation == MessageBoxResult.OK)
             {
                 // Removes by ServiceID, so that must be set before this command runs; the name
                 // only appears in the prompt.
