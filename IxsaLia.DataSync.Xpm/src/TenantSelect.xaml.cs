@@ -23,8 +23,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
         private void Ok_Click(object sender, RoutedEventArgs e)
         {
             // Holds TenantId through SelectedValuePath; it is null when nothing is selected.
-            var selectedValue = (string)ComboBoxTenantSelect.SelectedValue;
-            TenantId = selectedValue;
+            TenantId = (string)ComboBoxTenantSelect.SelectedValue;
             var window = Window.GetWindow(this);
             // Has no window when not hosted; otherwise setting DialogResult closes the dialog.
             if (window != null)

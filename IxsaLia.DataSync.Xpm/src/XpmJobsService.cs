@@ -101,8 +101,8 @@ namespace IxsaLia.DataSync.XeroPracticeManager
         {
             get
             {
-                var XpmSettings = new ServiceSettings();
-                XpmSettings.Add(new ServiceSetting
+                var serviceSettings = new ServiceSettings();
+                serviceSettings.Add(new ServiceSetting
                 {
                     SettingName = RefreshToken,
                     SettingValue = EncryptionHelper.TryEncrypt(
@@ -110,13 +110,13 @@ namespace IxsaLia.DataSync.XeroPracticeManager
                                                     "ENCRYPTION_PASSWORD_PLACEHOLDER",
                                                     "ENCRYPTION_SALT_PLACEHOLDER")
                 });
-                XpmSettings.Add(new ServiceSetting { SettingName = TenantId, SettingValue = _xpmSettings.TenantId?.ToString() ?? string.Empty });
-                XpmSettings.Add(new ServiceSetting { SettingName = UserId, SettingValue = _xpmSettings.UserId?.ToString() ?? string.Empty });
+                serviceSettings.Add(new ServiceSetting { SettingName = TenantId, SettingValue = _xpmSettings.TenantId?.ToString() ?? string.Empty });
+                serviceSettings.Add(new ServiceSetting { SettingName = UserId, SettingValue = _xpmSettings.UserId?.ToString() ?? string.Empty });
                 // DefaultLocation is an int that is never null, so it is written as-is, with 0
                 // when unset.
-                XpmSettings.Add(new ServiceSetting { SettingName = DefaultLocation, SettingValue = _xpmSettings.DefaultLocation.ToString() });
-                XpmSettings.Add(new ServiceSetting { SettingName = LastUpdate, SettingValue = _xpmSettings.LastUpdate });
-                return XpmSettings;
+                serviceSettings.Add(new ServiceSetting { SettingName = DefaultLocation, SettingValue = _xpmSettings.DefaultLocation.ToString() });
+                serviceSettings.Add(new ServiceSetting { SettingName = LastUpdate, SettingValue = _xpmSettings.LastUpdate });
+                return serviceSettings;
             }
         }
 
