@@ -153,24 +153,24 @@ namespace IxsaLia.DataSync.WorkflowMax {
 
                 case TenantId:
 
-                    ServiceSetting serviceSetting = new ServiceSetting {
+                    ServiceSetting tenantIdSetting = new ServiceSetting {
                         SettingName = TenantId,
                         SettingValue = _workflowMaxSettings.TenantId == null ? string.Empty : _workflowMaxSettings.TenantId.Value.ToString()
                     };
-                    if (serviceSetting == null) {
+                    if (tenantIdSetting == null) {
                         throw new InvalidOperationException(StringResources.NullGuard_Return_ValueOf_Method);
                     }
-                    return serviceSetting;
+                    return tenantIdSetting;
 
                 case UserId:
-                    ServiceSetting serviceSetting1 = new ServiceSetting {
+                    ServiceSetting userIdSetting = new ServiceSetting {
                         SettingName = UserId,
                         SettingValue = _workflowMaxSettings.UserId == null ? string.Empty : _workflowMaxSettings.UserId.Value.ToString()
                     };
-                    if (serviceSetting1 == null) {
+                    if (userIdSetting == null) {
                         throw new InvalidOperationException(StringResources.NullGuard_Return_ValueOf_Method);
                     }
-                    return serviceSetting1;
+                    return userIdSetting;
 
                 case LastUpdate:
                     return new ServiceSetting {
@@ -272,8 +272,8 @@ namespace IxsaLia.DataSync.WorkflowMax {
             // The modified-since filter applies only when a previous run time exists, the user has
             // not disabled it and no full refresh was forced. Otherwise every client is fetched.
             if (!string.IsNullOrEmpty(_workflowMaxSettings.LastUpdate) && _workflowMaxSettings.DisableFilterByUncDate == false && !forceFullRefresh) {
-                if (DateTime.TryParseExact(_workflowMaxSettings.LastUpdate, WFMDateFormatUTC, CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out DateTime parsedLastUpdateUtc)) {
-                    dateFilter = GetDateFilter(parsedLastUpdateUtc);
+                if (DateTime.TryParseExact(_workflowMaxSettings.LastUpdate, WFMDateFormatUTC, CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out DateTime parsedExactLastUpdate)) {
+                    dateFilter = GetDateFilter(parsedExactLastUpdate);
                 } else {
                     // Fallback for stored values not written in WFMDateFormatUTC. If both parses
                     // fail, the filter stays empty and a full fetch is made.
@@ -712,11 +712,10 @@ namespace IxsaLia.DataSync.WorkflowMax {
             }
             Guid tenantId = _workflowMaxSettings.TenantId.Value;
 
-            AuthSettings authSettings = new AuthSettings {
+            return new AuthSettings {
                 RefreshToken = wfmRefreshToken,
                 TenantID = tenantId
             };
-            return authSettings;
         }
 
         /// <summary>

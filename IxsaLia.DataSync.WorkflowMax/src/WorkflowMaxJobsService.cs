@@ -179,7 +179,7 @@ namespace IxsaLia.DataSync.WorkflowMax
         {
             get
             {
-                var clientCustomFields = TypeToFieldCollection.ToFieldCollection(typeof(XpmJob));
+                var thirdPartyFields = TypeToFieldCollection.ToFieldCollection(typeof(XpmJob));
                 if (string.IsNullOrEmpty(_workflowMaxSettings.RefreshToken))
                 {
                     GetWorkflowMaxSettings();
@@ -190,24 +190,24 @@ namespace IxsaLia.DataSync.WorkflowMax
                 // returned.
                 if (customFields != null)
                 {
-                    foreach (var clientCustomField in customFields)
+                    foreach (var customField in customFields)
                     {
                         // Only custom fields whose value element is "Text" are offered for
                         // mapping, and they are exposed as strings. Fields of any other type are
                         // left out.
-                        if (clientCustomField.ValueElement == "Text")
+                        if (customField.ValueElement == "Text")
                         {
                             var field = new GalsaLiaField
                             {
-                                FieldName = clientCustomField.Name,
+                                FieldName = customField.Name,
                                 CSTypeName = "System.String",
                                 Tag = CustomField
                             };
-                            clientCustomFields.Add(field);
+                            thirdPartyFields.Add(field);
                         }
                     }
                 }
-                return clientCustomFields ??
+                return thirdPartyFields ??
                        throw new InvalidOperationException(
                            "[NullGuard] Return value of property 'IxsaLia.DataSync.Extensibility.DataStructures.FieldCollection IxsaLia.DataSync.WorkflowMax.WorkflowMaxJobsService::ThirdPartyFields()' is null.");
             }
@@ -273,20 +273,20 @@ namespace IxsaLia.DataSync.WorkflowMax
                 // The MappedFields getter throws rather than return null, so the field is checked.
                 if (_mappedFields != null)
                     foreach (var mappedField in MappedFields)
-                        foreach (var htmlField in ThirdPartyFields)
+                        foreach (var thirdPartyField in ThirdPartyFields)
                         {
                             // A mapped expression refers to a custom field as "<FieldName>". A
                             // field counts only when its Tag is CustomField, so the fixed job
                             // properties never start the per-job fetch. Each job starts with an
                             // empty value under the field name, so a mapped custom field has a
                             // value even when the fetch fails.
-                            if (mappedField.ThirdPartyExpression.Contains("<" + htmlField.FieldName + ">") &&
-                                htmlField.Tag == CustomField)
+                            if (mappedField.ThirdPartyExpression.Contains("<" + thirdPartyField.FieldName + ">") &&
+                                thirdPartyField.Tag == CustomField)
                             {
                                 useWorkflowMaxCustomFieldDefinitions = true;
                                 foreach (var job in _workflowMaxJobs)
                                 {
-                                    job[htmlField.FieldName] = string.Empty;
+                                    job[thirdPartyField.FieldName] = string.Empty;
                                 }
                             }
                         }
@@ -375,8 +375,8 @@ namespace IxsaLia.DataSync.WorkflowMax
         private void GetWorkflowMaxSettings()
         {
             var serviceSettings = _coreServices.SettingsService.GetServiceSettings(Id);
-            var tempToken = serviceSettings.GetSettingValue(RefreshToken);
-            _workflowMaxSettings.RefreshToken = EncryptionHelper.TryDecrypt(tempToken,
+            var encryptedRefreshToken = serviceSettings.GetSettingValue(RefreshToken);
+            _workflowMaxSettings.RefreshToken = EncryptionHelper.TryDecrypt(encryptedRefreshToken,
                 "ENCRYPTION_KEY_PLACEHOLDER", "ENCRYPTION_IV_PLACEHOLDER");
             _workflowMaxSettings.TenantId = GetGuidFromSettingValue(TenantId, serviceSettings);
             _workflowMaxSettings.UserId = GetGuidFromSettingValue(UserId, serviceSettings);
@@ -410,13 +410,13 @@ namespace IxsaLia.DataSync.WorkflowMax
         /// </summary>
         private Guid? GetGuidFromSettingValue(string settingName, ServiceSettings settings)
         {
-            var tempGuid = settings.GetSettingValue(settingName);
-            if (string.IsNullOrEmpty(tempGuid))
+            var settingValue = settings.GetSettingValue(settingName);
+            if (string.IsNullOrEmpty(settingValue))
                 return null;
 
             // A missing or empty value gives null, but a value that is present and not a Guid
             // throws, naming the setting.
-            if (!Guid.TryParse(tempGuid, out var value))
+            if (!Guid.TryParse(settingValue, out var value))
                 throw new Exception("Malformed " + settingName);
 
             return value;
@@ -475,8 +475,8 @@ namespace IxsaLia.DataSync.WorkflowMax
                 {
                     using (var xmlreader = XmlReader.Create(memstream))
                     {
-                        var jobResponse = (WorkflowMaxCustomFieldValueResponse)ser.Deserialize(xmlreader);
-                        return jobResponse.CustomFields;
+                        var customFieldValueResponse = (WorkflowMaxCustomFieldValueResponse)ser.Deserialize(xmlreader);
+                        return customFieldValueResponse.CustomFields;
                     }
                 }
             }
