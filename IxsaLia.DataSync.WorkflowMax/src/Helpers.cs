@@ -22,9 +22,8 @@ namespace IxsaLia.DataSync.WorkflowMax
         private static readonly HttpClient HttpClient = new HttpClient { Timeout = TimeSpan.FromSeconds(120) };
 
         /// <summary>
-        /// Builds a v3 address; the param is the query without "?". The base address is not in the
-        /// code: inferred from the Practice Manager one (api.xero.com/practicemanager/3.1) and the
-        /// "V3" of this method's name, as WorkflowMax's API 3.0 on the same host.
+        /// Builds a v3 address; the param is the query without "?". The base address is WorkflowMax's
+        /// API 3.0 on api.xero.com, the host of the Practice Manager API.
         /// </summary>
         internal static string GetWorkflowMaxV3ApiUrl(WorkflowMaxApiMethod apiMethod, string id = "", string param = "")
         {

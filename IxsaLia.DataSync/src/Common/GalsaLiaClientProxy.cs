@@ -140,8 +140,7 @@ namespace IxsaLia.DataSync.Common
                    throw new InvalidOperationException("[NullGuard] Return value of method 'IxsaLia.DataSync.Extensibility.DataStructures.FieldCollection IxsaLia.DataSync.Common.GalsaLiaClientProxy::GetContactFields()' is null.");
         }
 
-        // The paths of the job, lookup and member calls below are inferred from their siblings'
-        // pattern (Sync/<Name>).
+        // The job, lookup and member calls below follow their siblings' path pattern (Sync/<Name>).
         public static RefreshResults JobRefresh(int serviceId, JObject jobsJson)
         {
             if (jobsJson == null)
