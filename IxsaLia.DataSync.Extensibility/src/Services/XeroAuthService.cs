@@ -46,8 +46,7 @@ namespace IxsaLia.DataSync.Extensibility.Services
             // Exceptions from the login surface here only when the dialog did not return Cancel.
             try
             {
-                var token = await xeroLoginTask;
-                return token;
+                return await xeroLoginTask;
             }
             finally { loginMessageBox.Destroy(); }
         }
