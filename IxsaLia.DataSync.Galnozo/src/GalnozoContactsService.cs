@@ -75,8 +75,7 @@ namespace IxsaLia.DataSync.Galnozo
             /// </summary>
             public void UpdateFrom(ServiceSettings serviceSettings)
             {
-                var myType = typeof(Settings);
-                var properties = myType.GetProperties();
+                var properties = typeof(Settings).GetProperties();
                 foreach (var p in properties)
                 {
                     if (p.GetCustomAttribute<NotMappedAttribute>() == null)
@@ -321,9 +320,9 @@ namespace IxsaLia.DataSync.Galnozo
             // The dictionary is rebuilt on every call.
             var galnozoProperties = GalnozoClientProperties.ToDictionary(p => p.Name);
 
-            if (galnozoProperties.TryGetValue(fieldName, out var mapper))
+            if (galnozoProperties.TryGetValue(fieldName, out var property))
             {
-                return mapper.GetValue(customer);
+                return property.GetValue(customer);
             }
 
             return null;
