@@ -6,7 +6,7 @@ namespace IxsaLia.Galnozo.Api.Brasafen.Galnozo.Server.Entity
 {
     /// <summary>
     /// Typed single-entity query for InsuranceCover. The attribute names it "InsuranceCoverSingle",
-    /// matching the class rather than the plural file name. All constructors forward unchanged to
+    /// matching the class. All constructors forward unchanged to
     /// DataServiceQuerySingle, so composability and path handling follow the base class.
     /// </summary>
     [OriginalNameAttribute("InsuranceCoverSingle")]
