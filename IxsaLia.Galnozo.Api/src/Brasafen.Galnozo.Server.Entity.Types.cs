@@ -1,5 +1,5 @@
 // Entity types of the Galnozo schema (Container.cs) that the generated client names, with only the
-// members the generated code sets; Client carries every schema property (see Brasafen.Galnozo.Server.Entity.Client.cs).
+// members the generated code sets; Client carries every schema property (see Client.cs).
 namespace IxsaLia.Galnozo.Api.Brasafen.Galnozo.Server.Entity
 {
     [Microsoft.OData.Client.OriginalNameAttribute("ActivityCategory")]
