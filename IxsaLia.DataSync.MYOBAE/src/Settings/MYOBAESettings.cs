@@ -20,14 +20,9 @@ namespace IxsaLia.DataSync.MYOBAE.Settings
                 return anyInvalidProperty;
             try
             {
-                DateTime parsedLastUpdate;
                 // Only day/month/year with a 24-hour time in exactly this pattern is accepted,
                 // read with the invariant culture.
-                anyInvalidProperty = !DateTime.TryParseExact(LastUpdate, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out parsedLastUpdate);
-                // A value that passes the exact parse is read again with the same pattern and the
-                // invariant culture, and if that throws, the catch reports it as invalid.
-                if (!anyInvalidProperty)
-                    parsedLastUpdate = DateTime.ParseExact(LastUpdate, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+                anyInvalidProperty = !DateTime.TryParseExact(LastUpdate, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out _);
             }
             catch (Exception)
             {
