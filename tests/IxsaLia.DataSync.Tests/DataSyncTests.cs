@@ -144,6 +144,19 @@ namespace IxsaLia.DataSync.Tests
             public override void Post(SendOrPostCallback d, object state) { }
         }
 
+        /// <summary>Answers one request as the identity server: discovery, keys, or the given token reply.</summary>
+        private static void AnswerAsIdentityServer(HttpListenerContext context, string authority, string tokenReply)
+        {
+            var path = context.Request.Url.AbsolutePath;
+            var reply = path == "/.well-known/openid-configuration"
+                ? $"{{\"issuer\":\"{authority}\",\"jwks_uri\":\"{authority}/jwks\",\"token_endpoint\":\"{authority}/token\"}}"
+                : path == "/jwks" ? "{\"keys\":[]}" : tokenReply;
+            var bytes = Encoding.UTF8.GetBytes(reply);
+            context.Response.ContentType = "application/json";
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
         [Fact]
         public void AuthClientGetsTheTokenFromTheDiscoveredEndpointOnceAndDoesNotNeedTheCallersContext()
         {
@@ -160,18 +173,11 @@ namespace IxsaLia.DataSync.Tests
                     for (var n = 0; n < 3; n++)
                     {
                         var context = listener.GetContext();
-                        var path = context.Request.Url.AbsolutePath;
-                        var reply = path == "/.well-known/openid-configuration"
-                            ? $"{{\"issuer\":\"{authority}\",\"jwks_uri\":\"{authority}/jwks\",\"token_endpoint\":\"{authority}/token\"}}"
-                            : path == "/jwks" ? "{\"keys\":[]}" : "{\"access_token\":\"tok-1\",\"token_type\":\"Bearer\",\"expires_in\":3600}";
-                        if (path == "/token")
+                        if (context.Request.Url.AbsolutePath == "/token")
                         {
                             tokenRequest = new StreamReader(context.Request.InputStream).ReadToEnd();
                         }
-                        var bytes = Encoding.UTF8.GetBytes(reply);
-                        context.Response.ContentType = "application/json";
-                        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                        context.Response.Close();
+                        AnswerAsIdentityServer(context, authority, "{\"access_token\":\"tok-1\",\"token_type\":\"Bearer\",\"expires_in\":3600}");
                     }
                 });
 
@@ -211,16 +217,10 @@ namespace IxsaLia.DataSync.Tests
                         while (listener.IsListening)
                         {
                             var context = listener.GetContext();
-                            var path = context.Request.Url.AbsolutePath;
                             // Each token comes with no lifetime left, as a token has once its
                             // hour is up.
-                            var reply = path == "/.well-known/openid-configuration"
-                                ? $"{{\"issuer\":\"{authority}\",\"jwks_uri\":\"{authority}/jwks\",\"token_endpoint\":\"{authority}/token\"}}"
-                                : path == "/jwks" ? "{\"keys\":[]}" : $"{{\"access_token\":\"tok-{++issued}\",\"token_type\":\"Bearer\",\"expires_in\":0}}";
-                            var bytes = Encoding.UTF8.GetBytes(reply);
-                            context.Response.ContentType = "application/json";
-                            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                            context.Response.Close();
+                            var token = context.Request.Url.AbsolutePath == "/token" ? $"{{\"access_token\":\"tok-{++issued}\",\"token_type\":\"Bearer\",\"expires_in\":0}}" : null;
+                            AnswerAsIdentityServer(context, authority, token);
                         }
                     });
 
