@@ -1,3 +1,4 @@
+using System;
 using IxsaLia.DataSync.GreatSoft.Models.Infos;
 using IxsaLia.DataSync.GreatSoft.Models.Queries;
 using Newtonsoft.Json;
@@ -34,7 +35,7 @@ namespace IxsaLia.DataSync.Tests
         }
 
         [Fact]
-        public void NullsStayOnNullablePropertiesAndThrowOnOthers()
+        public void NullsStayOnNullablePropertiesAndThrowOnOthersUnlessTheCallerSkipsThem()
         {
             var sum = JsonConvert.DeserializeObject<ClientLastEntrySum>(@"{ ""ClientCode"": ""AC01"", ""LastInvDate"": ""2024-03-01T00:00:00"", ""InvAmount"": 50, ""RecAmount"": null }");
             Assert.Equal("AC01", sum.Client.Code);
@@ -43,6 +44,11 @@ namespace IxsaLia.DataSync.Tests
             Assert.Null(sum.RecAmount);
 
             Assert.ThrowsAny<JsonException>(() => JsonConvert.DeserializeObject<ClientInfo>(@"{ ""ClientResident"": null }"));
+
+            var skipNulls = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
+            var client = JsonConvert.DeserializeObject<ClientInfo>(@"{ ""ClientCode"": ""AC01"", ""ClientDateTerminate"": null, ""ClientResident"": null }", skipNulls);
+            Assert.Equal("AC01", client.ClientCode);
+            Assert.Equal(DateTime.MinValue, client.ClientDateTerminate);
         }
     }
 }

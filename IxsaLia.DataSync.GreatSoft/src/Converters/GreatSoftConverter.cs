@@ -29,10 +29,8 @@ namespace IxsaLia.DataSync.GreatSoft.Models.Converters
             var jsonObject = JObject.Load(reader);
             var entity = Activator.CreateInstance(objectType);
 
-            // This changes the shared serializer and stays in effect for later calls. With it, a
-            // JSON null goes into a non-nullable DateTime, bool or decimal and throws instead of
-            // being skipped.
-            serializer.NullValueHandling = NullValueHandling.Include;
+            // The caller's NullValueHandling applies: with Include (the default) a JSON null
+            // throws on a non-nullable DateTime, bool or decimal; with Ignore it is skipped.
             // The top-level pass fills only the scalar properties that match key names. Nested
             // models are filled below.
             serializer.Populate(jsonObject.CreateReader(), entity);
