@@ -248,8 +248,11 @@ namespace IxsaLia.DataSync.WorkflowMax
                 $"from={DateTime.Now.AddYears(-1):yyyyMMdd}&to={DateTime.Now:yyyyMMdd}");
             if ((response?.XmlDocument != null) && (response.Success))
             {
-                // This writes a copy of the raw response under the Logging folder. Unlike
-                // GetCustomFields, it does not create that folder first.
+                // This writes a copy of the raw response under the Logging folder, creating it
+                // first as GetCustomFields does.
+                var directory = AppDomain.CurrentDomain.BaseDirectory + "Logging\\";
+                if (!Directory.Exists(directory))
+                    Directory.CreateDirectory(directory);
                 response.XmlDocument.Save(
                     AppDomain.CurrentDomain.BaseDirectory + "Logging\\WorkflowMaxJobs" + ".XML");
 

@@ -208,8 +208,12 @@ namespace IxsaLia.DataSync.XeroPracticeManager
 
             if (result?.XmlDocument != null && result.Success)
             {
-                // This save does not create the Logging folder, so it relies on the folder already
-                // existing (GetCustomFields creates it).
+                // The Logging folder is created first, as GetCustomFields does.
+                var dirPath = AppDomain.CurrentDomain.BaseDirectory + "Logging\\";
+                if (!Directory.Exists(dirPath))
+                {
+                    Directory.CreateDirectory(dirPath);
+                }
                 result.XmlDocument.Save(AppDomain.CurrentDomain.BaseDirectory + "Logging\\XpmJobs.XML");
 
                 var xpmResponseSerializer = new System.Xml.Serialization.XmlSerializer(typeof(XpmResponse));
