@@ -41,6 +41,7 @@ namespace IxsaLia.DataSync.WorkflowMax {
         private readonly ContactsSettings _workflowMaxSettings;
         private XpmFieldDefinition[] _customFieldDefinitions;
         private readonly XeroAuthService _xeroAuthService;
+        private readonly System.Threading.SemaphoreSlim _authenticationLock = new System.Threading.SemaphoreSlim(1, 1);
 
         public const string RefreshToken = "RefreshToken";
         public const string TenantId = "TenantId";
@@ -679,15 +680,21 @@ namespace IxsaLia.DataSync.WorkflowMax {
         /// <summary>
         /// The service may issue a new refresh token on each exchange. It is kept in memory and
         /// stored only when the host reads GetSettings, so losing it means the old token is sent
-        /// next time.
+        /// next time. The custom-field requests run in batches, so one call at a time reads and
+        /// writes the token.
         /// </summary>
         private async Task<string> PerformAuthentication() {
-            IXeroToken xeroToken = await _xeroAuthService.GetAccessTokenAsync(_workflowMaxSettings.RefreshToken);
-            if (_workflowMaxSettings.RefreshToken != xeroToken.RefreshToken) {
-                Log.Information("Updated refresh token");
-                _workflowMaxSettings.RefreshToken = xeroToken.RefreshToken;
+            await _authenticationLock.WaitAsync();
+            try {
+                IXeroToken xeroToken = await _xeroAuthService.GetAccessTokenAsync(_workflowMaxSettings.RefreshToken);
+                if (_workflowMaxSettings.RefreshToken != xeroToken.RefreshToken) {
+                    Log.Information("Updated refresh token");
+                    _workflowMaxSettings.RefreshToken = xeroToken.RefreshToken;
+                }
+                return xeroToken.AccessToken;
+            } finally {
+                _authenticationLock.Release();
             }
-            return xeroToken.AccessToken;
         }
 
         [SuppressMessage("ReSharper", "AssignNullToNotNullAttribute")]

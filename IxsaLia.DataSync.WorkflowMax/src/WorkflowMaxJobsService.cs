@@ -32,6 +32,7 @@ namespace IxsaLia.DataSync.WorkflowMax
         private XpmFieldDefinition[] _customFieldDefinitions;
         private Dictionary<string, object> _scriptVariables;
         private readonly XeroAuthService _xeroAuthService;
+        private readonly System.Threading.SemaphoreSlim _authenticationLock = new System.Threading.SemaphoreSlim(1, 1);
         public const string RefreshToken = "RefreshToken";
         public const string TenantId = "TenantId";
         public const string UserId = "UserId";
@@ -492,11 +493,19 @@ namespace IxsaLia.DataSync.WorkflowMax
         {
             // Each call trades the stored refresh token for a new access token and keeps the
             // refresh token that comes back. Every API request runs through here, and the per-job
-            // requests in DoRefresh run ten at a time, so they all read and write this shared
-            // field.
-            var tok = await _xeroAuthService.GetAccessTokenAsync(_workflowMaxSettings.RefreshToken);
-            _workflowMaxSettings.RefreshToken = tok.RefreshToken;
-            return tok.AccessToken;
+            // requests in DoRefresh run ten at a time, so one call at a time reads and writes this
+            // shared field.
+            await _authenticationLock.WaitAsync();
+            try
+            {
+                var tok = await _xeroAuthService.GetAccessTokenAsync(_workflowMaxSettings.RefreshToken);
+                _workflowMaxSettings.RefreshToken = tok.RefreshToken;
+                return tok.AccessToken;
+            }
+            finally
+            {
+                _authenticationLock.Release();
+            }
         }
 
         private void AddScriptVariables()

@@ -41,6 +41,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
 
     private XpmFieldDefinition[] _customFieldDefinitions;
     private readonly XeroAuthService _xeroAuthService;
+    private readonly System.Threading.SemaphoreSlim _authenticationLock = new System.Threading.SemaphoreSlim(1, 1);
 
     public const string RefreshToken = "RefreshToken";
     public const string TenantId = "TenantId";
@@ -762,18 +763,28 @@ namespace IxsaLia.DataSync.XeroPracticeManager
 
     private async Task<string> PerformAuthentication()
     {
-      var xeroToken = await _xeroAuthService.GetAccessTokenAsync(_xpmSettings.RefreshToken);
-
-      // The token service can hand back a new refresh token. It is kept in the settings object so
-      // GetSettings can later return it encrypted. Keeping the old value would leave a stale token
-      // for the next sign-in.
-      if (_xpmSettings.RefreshToken != xeroToken.RefreshToken)
+      // The custom-field requests run in batches, so one call at a time reads and writes the
+      // refresh token.
+      await _authenticationLock.WaitAsync();
+      try
       {
-        Log.Information("Updated refresh token");
-        _xpmSettings.RefreshToken = xeroToken.RefreshToken;
-      }
+        var xeroToken = await _xeroAuthService.GetAccessTokenAsync(_xpmSettings.RefreshToken);
 
-      return xeroToken.AccessToken;
+        // The token service can hand back a new refresh token. It is kept in the settings object so
+        // GetSettings can later return it encrypted. Keeping the old value would leave a stale token
+        // for the next sign-in.
+        if (_xpmSettings.RefreshToken != xeroToken.RefreshToken)
+        {
+          Log.Information("Updated refresh token");
+          _xpmSettings.RefreshToken = xeroToken.RefreshToken;
+        }
+
+        return xeroToken.AccessToken;
+      }
+      finally
+      {
+        _authenticationLock.Release();
+      }
 
       
     }

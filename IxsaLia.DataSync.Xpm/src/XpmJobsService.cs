@@ -35,6 +35,7 @@ namespace IxsaLia.DataSync.XeroPracticeManager
         // Custom bag for misc variables 
         private Dictionary<string, object> _scriptVariables;
         private readonly XeroAuthService _xeroAuthService;
+        private readonly System.Threading.SemaphoreSlim _authenticationLock = new System.Threading.SemaphoreSlim(1, 1);
 
         public const string RefreshToken = "RefreshToken";
         public const string TenantId = "TenantId";
@@ -446,10 +447,19 @@ namespace IxsaLia.DataSync.XeroPracticeManager
         private async Task<string> PerformAuthentication()
         {
             // The refresh token is rotated on every call and only kept in memory here. It is
-            // persisted only when the host reads GetSettings afterwards.
-            var result = await _xeroAuthService.GetAccessTokenAsync(_xpmSettings.RefreshToken);
-            _xpmSettings.RefreshToken = result.RefreshToken;
-            return result.AccessToken;
+            // persisted only when the host reads GetSettings afterwards. The per-job requests run
+            // ten at a time, so one call at a time reads and rotates it.
+            await _authenticationLock.WaitAsync();
+            try
+            {
+                var result = await _xeroAuthService.GetAccessTokenAsync(_xpmSettings.RefreshToken);
+                _xpmSettings.RefreshToken = result.RefreshToken;
+                return result.AccessToken;
+            }
+            finally
+            {
+                _authenticationLock.Release();
+            }
         }
 
         private void AddScriptVariables()
