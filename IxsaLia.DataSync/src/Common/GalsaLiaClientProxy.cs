@@ -473,8 +473,9 @@ namespace IxsaLia.DataSync.Common
             }
             else
             {
-                // Non-hub connections always use plain http to the DavServer host.
-                proxyHost = "http://" + SettingsAccess.DavServer;
+                // Non-hub connections use https to the DavServer host, as they carry the API key
+                // and the user's credentials.
+                proxyHost = "https://" + SettingsAccess.DavServer;
             }
 
             Log.Debug("GetProxyHost is returning: " + proxyHost);
